@@ -1,0 +1,6 @@
+namespace Vim25Api {
+    [System.Serializable()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:vim25")]
+    public class VirtualMachineBootOptionsBootableFloppyDevice : VirtualMachineBootOptionsBootableDevice {
+    }
+}

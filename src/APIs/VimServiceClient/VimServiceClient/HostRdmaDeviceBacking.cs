@@ -1,0 +1,12 @@
+using System.Xml.Serialization;
+using System;
+
+namespace Vim25Api
+{
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:vim25")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostRdmaDevicePnicBacking))]
+    public class HostRdmaDeviceBacking : DynamicData
+    {
+    }
+}

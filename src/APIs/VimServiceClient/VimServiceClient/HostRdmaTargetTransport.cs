@@ -1,0 +1,11 @@
+using System.Xml.Serialization;
+using System;
+
+namespace Vim25Api
+{
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:vim25")]
+    public class HostRdmaTargetTransport : HostTargetTransport
+    {
+    }
+}

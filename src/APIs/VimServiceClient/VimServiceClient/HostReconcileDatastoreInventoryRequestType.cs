@@ -1,0 +1,16 @@
+using System.Xml.Serialization;
+using System;
+
+namespace Vim25Api
+{
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:vim25")]
+    public class HostReconcileDatastoreInventoryRequestType
+    {
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public ManagedObjectReference _this { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public ManagedObjectReference datastore { get; set; }
+    }
+}

@@ -1,0 +1,19 @@
+using System.Xml.Serialization;
+using System;
+
+namespace Vim25Api
+{
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:vim25")]
+    public class HostRegisterDiskRequestType
+    {
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public ManagedObjectReference _this { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public string path { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public string name { get; set; }
+    }
+}

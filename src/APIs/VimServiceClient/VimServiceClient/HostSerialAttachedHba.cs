@@ -1,0 +1,13 @@
+using System.Xml.Serialization;
+using System;
+
+namespace Vim25Api
+{
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:vim25")]
+    public class HostSerialAttachedHba : HostHostBusAdapter
+    {
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public string nodeWorldWideName { get; set; }
+    }
+}

@@ -1,0 +1,17 @@
+using System;
+using System.Xml.Serialization;
+
+namespace Vim25Api
+{
+    [SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    public class ClearSystemEventLogRequestType
+    {
+        
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public ManagedObjectReference _this {
+            get;
+            set;
+        }
+    }
+}

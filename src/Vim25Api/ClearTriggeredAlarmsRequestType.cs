@@ -1,0 +1,22 @@
+using System;
+using System.Xml.Serialization;
+
+namespace Vim25Api
+{
+    [SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    public class ClearTriggeredAlarmsRequestType
+    {
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public ManagedObjectReference _this {
+            get;
+            set;
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public AlarmFilterSpec filter {
+            get;
+            set;
+        }
+    }
+}

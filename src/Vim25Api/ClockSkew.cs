@@ -1,0 +1,11 @@
+using System;
+using System.Xml.Serialization;
+
+namespace Vim25Api
+{
+    [SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    public class ClockSkew : HostConfigFault
+    {
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+using System.Xml.Serialization;
+
+namespace Vim25Api
+{
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    public class ClusterAntiAffinityRuleSpec : ClusterRuleInfo {
+        
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public ManagedObjectReference[] vm {
+            get;
+            set;
+        }
+    }
+}

@@ -1,0 +1,21 @@
+using System;
+using System.Xml.Serialization;
+
+namespace Vim25Api
+{
+    [SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    public class ClusterComputeResourceDVSSettingDVPortgroupToServiceMapping : DynamicData {
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public ManagedObjectReference dvPortgroup {
+            get;
+            set;
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public string service {
+            get;
+            set;
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+using System.Xml.Serialization;
+
+namespace Vim25Api
+{
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    public class ClusterCreatedEvent : ClusterEvent {
+        
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public FolderEventArgument parent {
+            get;
+            set;
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using System;
+using System.ServiceModel;
+using System.Xml.Serialization;
+using Vim25Api;
+
+namespace Vim25Api
+{
+    [Serializable]
+    [XmlType(Namespace = "urn:vim25")]
+    public class MarkAsNonLocalRequestType
+    {
+        [XmlElement]
+        public ManagedObjectReference _this { get; set; }      
+        [XmlElement]
+        public string scsiDiskUuid { get; set; }      
+    }
+}

@@ -1,0 +1,19 @@
+using System;
+using System.ServiceModel;
+using System.Xml.Serialization;
+using Vim25Api;
+
+namespace Vim25Api
+{
+    [Serializable]
+    [XmlType(Namespace = "urn:vim25")]
+    public class MarkAsVirtualMachineRequestType
+    {
+        [XmlElement]
+        public ManagedObjectReference _this { get; set; }      
+        [XmlElement]
+        public ManagedObjectReference pool { get; set; }      
+        [XmlElement]
+        public ManagedObjectReference host { get; set; }      
+    }
+}

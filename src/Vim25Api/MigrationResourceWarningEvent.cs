@@ -1,0 +1,17 @@
+using System;
+using System.ServiceModel;
+using System.Xml.Serialization;
+using Vim25Api;
+
+namespace Vim25Api
+{
+    [Serializable]
+    [XmlType(Namespace = "urn:vim25")]
+    public class MigrationResourceWarningEvent : MigrationEvent 
+    {
+        [XmlElement]
+        public ResourcePoolEventArgument dstPool { get; set; }      
+        [XmlElement]
+        public HostEventArgument dstHost { get; set; }      
+    }
+}

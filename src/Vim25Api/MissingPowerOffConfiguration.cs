@@ -1,0 +1,13 @@
+using System;
+using System.ServiceModel;
+using System.Xml.Serialization;
+using Vim25Api;
+
+namespace Vim25Api
+{
+    [Serializable]
+    [XmlType(Namespace = "urn:vim25")]
+    public class MissingPowerOffConfiguration : VAppConfigFault 
+    {
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+using System.ServiceModel;
+using System.Xml.Serialization;
+using Vim25Api;
+
+namespace Vim25Api
+{
+    [Serializable]
+    [XmlType(Namespace = "urn:vim25")]
+    public class MonthlyByDayTaskScheduler : MonthlyTaskScheduler 
+    {
+        [XmlElement]
+        public int day { get; set; }      
+    }
+}

@@ -1,0 +1,8 @@
+using System.Xml.Serialization;
+
+namespace Vim25Api {
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    public class MultipleSnapshotsNotSupported : SnapshotFault {
+    }
+}

@@ -1,0 +1,11 @@
+using System.Xml.Serialization;
+
+namespace Vim25Api {
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    public class NamespaceWriteProtected : VimFault {
+        
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public string name { get; set; }
+    }
+}

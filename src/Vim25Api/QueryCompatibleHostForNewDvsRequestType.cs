@@ -1,0 +1,24 @@
+namespace Vim25Api
+{
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    [System.SerializableAttribute()]
+    public class QueryCompatibleHostForNewDvsRequestType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public ManagedObjectReference _this { get; set; }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public ManagedObjectReference container { get; set; }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public bool recursive { get; set; }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public DistributedVirtualSwitchProductSpec switchProductSpec { get; set; }
+    }
+}

@@ -1,0 +1,20 @@
+namespace Vim25Api
+{
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    [System.SerializableAttribute()]
+    public class QueryConfigOptionRequestType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public ManagedObjectReference _this { get; set; }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public string key { get; set; }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public ManagedObjectReference host { get; set; }
+    }
+}

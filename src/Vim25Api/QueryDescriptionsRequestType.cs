@@ -1,0 +1,18 @@
+using System.Xml.Serialization;
+
+namespace Vim25Api
+{
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    [System.SerializableAttribute()]
+    public class QueryDescriptionsRequestType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public ManagedObjectReference _this { get; set; }
+        
+        /// <remarks/>
+        [XmlElement]
+        public ManagedObjectReference host { get; set; }
+    }
+}

@@ -1,0 +1,20 @@
+namespace Vim25Api
+{
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    [System.SerializableAttribute()]
+    public class QueryDisksUsingFilterRequestType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public ManagedObjectReference _this { get; set; }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public string filterId { get; set; }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public ManagedObjectReference compRes { get; set; }
+    }
+}

@@ -1,0 +1,18 @@
+using System.Xml.Serialization;
+
+namespace Vim25Api
+{
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    [System.SerializableAttribute()]
+    public class QueryExtensionIpAllocationUsageRequestType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public ManagedObjectReference _this { get; set; }
+        
+        /// <remarks/>
+        [XmlElement("extensionKeys")]
+        public string[] extensionKeys { get; set; }
+    }
+}

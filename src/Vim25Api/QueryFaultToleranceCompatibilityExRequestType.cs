@@ -1,0 +1,22 @@
+using System.Xml.Serialization;
+
+namespace Vim25Api
+{
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    [System.SerializableAttribute()]
+    public class QueryFaultToleranceCompatibilityExRequestType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public ManagedObjectReference _this { get; set; }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public bool? forLegacyFt { get; set; }
+        
+        public bool ShouldSerializeforLegacyFt() {
+            return forLegacyFt.HasValue;
+        }
+    }
+}

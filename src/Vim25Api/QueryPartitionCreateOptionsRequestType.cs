@@ -1,0 +1,22 @@
+using System.Xml.Serialization;
+
+namespace Vim25Api
+{
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    [System.SerializableAttribute()]
+    public class QueryPartitionCreateOptionsRequestType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public ManagedObjectReference _this { get; set; }
+        
+        /// <remarks/>
+        [XmlElement]
+        public string storageType { get; set; }
+        
+        /// <remarks/>
+        [XmlElement]
+        public string diagnosticType { get; set; }
+    }
+}

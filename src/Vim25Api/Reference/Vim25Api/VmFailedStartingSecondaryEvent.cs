@@ -1,0 +1,13 @@
+namespace Vim25Api
+{
+    using System;
+    using System.Xml.Serialization;
+
+    [XmlTypeAttribute(Namespace="urn:vim25")]
+    [Serializable()]
+    public class VmFailedStartingSecondaryEvent : VmEvent
+    {
+        [XmlElementAttribute()]
+        public string reason { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Vim25Api
+{
+    using System;
+    using System.Xml.Serialization;
+
+    [XmlTypeAttribute(Namespace="urn:vim25")]
+    [Serializable()]
+    public class VmFailedToSuspendEvent : VmEvent
+    {
+        [XmlElementAttribute()]
+        public LocalizedMethodFault reason { get; set; }
+    }
+}

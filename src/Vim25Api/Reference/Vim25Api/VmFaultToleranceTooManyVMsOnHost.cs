@@ -1,0 +1,16 @@
+namespace Vim25Api
+{
+    using System;
+    using System.Xml.Serialization;
+
+    [XmlTypeAttribute(Namespace="urn:vim25")]
+    [Serializable()]
+    public class VmFaultToleranceTooManyVMsOnHost : InsufficientResourcesFault
+    {
+        [XmlElementAttribute()]
+        public string hostName { get; set; }
+
+        [XmlElementAttribute()]
+        public int maxNumFtVms { get; set; }
+    }
+}

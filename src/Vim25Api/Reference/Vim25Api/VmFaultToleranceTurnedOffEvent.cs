@@ -1,0 +1,11 @@
+namespace Vim25Api
+{
+    using System;
+    using System.Xml.Serialization;
+
+    [XmlTypeAttribute(Namespace="urn:vim25")]
+    [Serializable()]
+    public class VmFaultToleranceTurnedOffEvent : VmEvent
+    {
+    }
+}

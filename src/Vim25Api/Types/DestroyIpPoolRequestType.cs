@@ -1,0 +1,23 @@
+using System;
+using System.Xml.Serialization;
+
+
+namespace Vim25Api
+{
+    [System.Serializable()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    public class DestroyIpPoolRequestType {
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute()]
+    	public ManagedObjectReference _this { get; set; }
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute()]
+    	public ManagedObjectReference dc { get; set; }
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute()]
+    	public int id { get; set; }
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute()]
+    	public bool force { get; set; }
+    }
+}

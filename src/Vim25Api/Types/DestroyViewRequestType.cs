@@ -1,0 +1,14 @@
+using System;
+using System.Xml.Serialization;
+
+
+namespace Vim25Api
+{
+    [System.Serializable()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    public class DestroyViewRequestType {
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute()]
+    	public ManagedObjectReference _this { get; set; }
+    }
+}

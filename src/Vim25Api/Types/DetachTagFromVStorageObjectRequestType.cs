@@ -1,0 +1,23 @@
+using System;
+using System.Xml.Serialization;
+
+
+namespace Vim25Api
+{
+    [System.Serializable()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    public class DetachTagFromVStorageObjectRequestType {
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute()]
+    	public ManagedObjectReference _this { get; set; }
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute()]
+    	public ID id { get; set; }
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute()]
+    	public string category { get; set; }
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute()]
+    	public string tag { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+using System;
+using System.Xml.Serialization;
+
+
+namespace Vim25Api
+{
+    [System.Serializable()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    public class DirectoryNotEmpty : FileFault {
+        public DirectoryNotEmpty() {}
+    }
+}

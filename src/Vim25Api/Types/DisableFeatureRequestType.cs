@@ -1,0 +1,20 @@
+using System;
+using System.Xml.Serialization;
+
+
+namespace Vim25Api
+{
+    [System.Serializable()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    public class DisableFeatureRequestType {
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute()]
+    	public ManagedObjectReference _this { get; set; }
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute()]
+    	public ManagedObjectReference host { get; set; }
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute()]
+    	public string featureKey { get; set; }
+    }
+}

@@ -1,0 +1,18 @@
+using System;
+using System.Xml.Serialization;
+
+
+namespace Vim25Api
+{
+    /// <remarks/>
+    [System.Serializable()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    public class DisabledMethodSource {
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public string reasonId { get; set; }
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public string sourceId { get; set; }
+    }
+}

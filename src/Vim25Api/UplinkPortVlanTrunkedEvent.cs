@@ -1,0 +1,14 @@
+using System;
+using System.Xml.Serialization;
+
+namespace Vim25Api
+{
+    /// <summary>
+    /// This event records that one or more VLANs from the VLAN trunk range used by the Distributed Virtual Switch is getting trunked on the physical port
+    /// </summary>
+    [Serializable]
+    [XmlType(Namespace = "urn:vim25")]
+    public class UplinkPortVlanTrunkedEvent : DvsHealthStatusChangeEvent
+    {
+    }
+}

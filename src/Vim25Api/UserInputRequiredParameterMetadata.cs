@@ -1,0 +1,13 @@
+using System;
+using System.Xml.Serialization;
+
+namespace Vim25Api
+{
+    [Serializable]
+    [XmlType(Namespace = "urn:vim25")]
+    public class UserInputRequiredParameterMetadata : ProfilePolicyOptionMetadata
+    {
+        [XmlElement]
+        public ProfileParameterMetadata[] userInputParameter { get; set; }
+    }
+}

@@ -1,0 +1,82 @@
+using System;
+using System.Xml.Serialization;
+
+namespace Vim25Api
+{
+	[System.SerializableAttribute()]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+	public class VirtualDiskSeSparseBackingOption : VirtualDeviceFileBackingOption {
+		
+		private ChoiceOption diskModeField;
+		
+		private BoolOption writeThroughField;
+		
+		private bool growableField;
+		
+		private bool hotGrowableField;
+		
+		private bool uuidField;
+		
+		private VirtualDiskDeltaDiskFormatsSupported[] deltaDiskFormatsSupportedField;
+		
+		[System.Xml.Serialization.XmlElementAttribute()]
+		public ChoiceOption diskMode {
+			get {
+				return this.diskModeField;
+			}
+			set {
+				this.diskModeField = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlElementAttribute()]
+		public BoolOption writeThrough {
+			get {
+				return this.writeThroughField;
+			}
+			set {
+				this.writeThroughField = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlElementAttribute()]
+		public bool growable {
+			get {
+				return this.growableField;
+			}
+			set {
+				this.growableField = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlElementAttribute()]
+		public bool hotGrowable {
+			get {
+				return this.hotGrowableField;
+			}
+			set {
+				this.hotGrowableField = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlElementAttribute()]
+		public bool uuid {
+			get {
+				return this.uuidField;
+			}
+			set {
+				this.uuidField = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlElementAttribute("deltaDiskFormatsSupported")]
+		public VirtualDiskDeltaDiskFormatsSupported[] deltaDiskFormatsSupported {
+			get {
+				return this.deltaDiskFormatsSupportedField;
+			}
+			set {
+				this.deltaDiskFormatsSupportedField = value;
+			}
+		}
+	}
+}

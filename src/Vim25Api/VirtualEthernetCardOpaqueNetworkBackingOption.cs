@@ -1,0 +1,10 @@
+using System;
+using System.Xml.Serialization;
+
+namespace Vim25Api
+{
+	[System.SerializableAttribute()]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+	public class VirtualEthernetCardOpaqueNetworkBackingOption : VirtualDeviceBackingOption {
+	}
+}

@@ -1,0 +1,13 @@
+using System;
+using System.Xml.Serialization;
+
+namespace Vim25Api
+{
+    /// <remarks/>
+    [Serializable]
+    [XmlType(Namespace = "urn:vim25")]
+    public partial class HostSpecificationChangedEvent : HostEvent
+    {
+    }
+
+}

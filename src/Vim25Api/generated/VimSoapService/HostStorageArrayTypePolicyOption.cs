@@ -1,0 +1,16 @@
+using System;
+using System.Xml.Serialization;
+
+namespace Vim25Api
+{
+    /// <remarks/>
+    [Serializable]
+    [XmlType(Namespace = "urn:vim25")]
+    public partial class HostStorageArrayTypePolicyOption : DynamicData
+    {
+
+        [XmlElement]
+        public ElementDescription policy { get; set; }
+    }
+
+}

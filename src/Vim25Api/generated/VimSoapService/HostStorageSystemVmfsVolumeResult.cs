@@ -1,0 +1,19 @@
+using System;
+using System.Xml.Serialization;
+
+namespace Vim25Api
+{
+    /// <remarks/>
+    [Serializable]
+    [XmlType(Namespace = "urn:vim25")]
+    public partial class HostStorageSystemVmfsVolumeResult : DynamicData
+    {
+
+        [XmlElement]
+        public string key { get; set; }
+
+        [XmlElement]
+        public LocalizedMethodFault fault { get; set; }
+    }
+
+}

@@ -1,0 +1,19 @@
+using System;
+using System.Xml.Serialization;
+
+namespace Vim25Api
+{
+    /// <remarks/>
+    [Serializable]
+    [XmlType(Namespace = "urn:vim25")]
+    public partial class HostSystemComplianceCheckState : DynamicData
+    {
+
+        [XmlElement]
+        public string state { get; set; }
+
+        [XmlElement]
+        public System.DateTime checkTime { get; set; }
+    }
+
+}

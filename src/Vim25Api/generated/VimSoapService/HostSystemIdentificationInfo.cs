@@ -1,0 +1,19 @@
+using System;
+using System.Xml.Serialization;
+
+namespace Vim25Api
+{
+    /// <remarks/>
+    [Serializable]
+    [XmlType(Namespace = "urn:vim25")]
+    public partial class HostSystemIdentificationInfo : DynamicData
+    {
+
+        [XmlElement]
+        public string identifierValue { get; set; }
+
+        [XmlElement]
+        public ElementDescription identifierType { get; set; }
+    }
+
+}

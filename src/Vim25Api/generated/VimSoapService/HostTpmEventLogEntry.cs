@@ -1,0 +1,19 @@
+using System;
+using System.Xml.Serialization;
+
+namespace Vim25Api
+{
+    /// <remarks/>
+    [Serializable]
+    [XmlType(Namespace = "urn:vim25")]
+    public partial class HostTpmEventLogEntry : DynamicData
+    {
+
+        [XmlElement]
+        public int pcrIndex { get; set; }
+
+        [XmlElement]
+        public HostTpmEventDetails eventDetails { get; set; }
+    }
+
+}

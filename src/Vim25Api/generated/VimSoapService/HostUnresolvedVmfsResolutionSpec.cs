@@ -1,0 +1,19 @@
+using System;
+using System.Xml.Serialization;
+
+namespace Vim25Api
+{
+    /// <remarks/>
+    [Serializable]
+    [XmlType(Namespace = "urn:vim25")]
+    public partial class HostUnresolvedVmfsResolutionSpec : DynamicData
+    {
+
+        [XmlElement]
+        public string[] extentDevicePath { get; set; }
+
+        [XmlElement]
+        public string uuidResolution { get; set; }
+    }
+
+}

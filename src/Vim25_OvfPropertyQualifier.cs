@@ -1,0 +1,16 @@
+using System;
+using System.Xml.Serialization;
+
+namespace Vim25Api
+{
+	[Serializable]
+	[XmlType(Namespace = "urn:vim25")]
+	public class OvfPropertyQualifier : OvfProperty
+	{
+		// Simple element:
+		[XmlElement]
+		public string qualifier { get; set; }
+
+		public OvfPropertyQualifier() { }
+	}
+}

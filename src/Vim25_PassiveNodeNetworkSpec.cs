@@ -1,0 +1,16 @@
+using System;
+using System.Xml.Serialization;
+
+namespace Vim25Api
+{
+	[Serializable]
+	[XmlType(Namespace = "urn:vim25")]
+	public class PassiveNodeNetworkSpec : NodeNetworkSpec
+	{
+		// Simple element:
+		[XmlElement]
+		public CustomizationIPSettings failoverIpSettings { get; set; }
+
+		public PassiveNodeNetworkSpec() { }
+	}
+}

@@ -1,0 +1,17 @@
+namespace Vim25Api
+{
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    public class VirtualNVMEControllerOption : VirtualControllerOption {
+        
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public IntOption numNVMEDisks {
+            get;
+            set;
+        }
+    }
+}

@@ -1,0 +1,33 @@
+using System;
+using System.Xml.Serialization;
+using Vim25Api;
+using System.ServiceModel;
+namespace Vim25Api {
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    public class CancelRetrievePropertiesExRequestType {
+        private ManagedObjectReference _thisField;
+        
+        private string tokenField;
+        
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public ManagedObjectReference _this {
+            get {
+                return this._thisField;
+            }
+            set {
+                this._thisField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public string token {
+            get {
+                return this.tokenField;
+            }
+            set {
+                this.tokenField = value;
+            }
+        }
+    }
+}

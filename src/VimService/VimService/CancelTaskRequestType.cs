@@ -1,0 +1,21 @@
+using System;
+using System.Xml.Serialization;
+using Vim25Api;
+using System.ServiceModel;
+namespace Vim25Api {
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    public class CancelTaskRequestType {
+        private ManagedObjectReference _thisField;
+        
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public ManagedObjectReference _this {
+            get {
+                return this._thisField;
+            }
+            set {
+                this._thisField = value;
+            }
+        }
+    }
+}

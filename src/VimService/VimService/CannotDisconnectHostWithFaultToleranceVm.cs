@@ -1,0 +1,22 @@
+using System;
+using System.Xml.Serialization;
+using Vim25Api;
+using System.ServiceModel;
+namespace Vim25Api {
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    public class CannotDisconnectHostWithFaultToleranceVm : VimFault {
+        
+        private string hostNameField;
+        
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public string hostName {
+            get {
+                return this.hostNameField;
+            }
+            set {
+                this.hostNameField = value;
+            }
+        }
+    }
+}

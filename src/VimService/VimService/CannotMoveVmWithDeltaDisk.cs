@@ -1,0 +1,22 @@
+using System;
+using System.Xml.Serialization;
+using Vim25Api;
+using System.ServiceModel;
+namespace Vim25Api {
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    public class CannotMoveVmWithDeltaDisk : MigrationFault {
+        
+        private string deviceField;
+        
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public string device {
+            get {
+                return this.deviceField;
+            }
+            set {
+                this.deviceField = value;
+            }
+        }
+    }
+}

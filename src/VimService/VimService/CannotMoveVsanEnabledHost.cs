@@ -1,0 +1,12 @@
+using System;
+using System.Xml.Serialization;
+using Vim25Api;
+using System.ServiceModel;
+namespace Vim25Api {
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DestinationVsanDisabled))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VsanClusterUuidMismatch))]
+    public class CannotMoveVsanEnabledHost : VsanFault {
+    }
+}

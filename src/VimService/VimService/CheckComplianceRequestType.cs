@@ -1,0 +1,45 @@
+using System;
+using System.Xml.Serialization;
+using Vim25Api;
+using System.ServiceModel;
+namespace Vim25Api {
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    public class CheckComplianceRequestType {
+        private ManagedObjectReference _thisField;
+        
+        private ManagedObjectReference[] profileField;
+        
+        private ManagedObjectReference[] entityField;
+        
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public ManagedObjectReference _this {
+            get {
+                return this._thisField;
+            }
+            set {
+                this._thisField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public ManagedObjectReference[] profile {
+            get {
+                return this.profileField;
+            }
+            set {
+                this.profileField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public ManagedObjectReference[] entity {
+            get {
+                return this.entityField;
+            }
+            set {
+                this.entityField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,66 @@
+/******************************** WARNING ********************************
+
+This file is originally generated from the WSDL and might be overridden once
+a new wsdl is checked into the project with build action
+"WCF Web Service Reference". If this file is somehow missing, move the cursor
+onto the type "DeleteSnapshotRequestType" in Visual Studio and do Refactor->Rename.
+This will force regenerating the file.
+
+*************************************************************************/
+
+using System.Xml.Serialization;
+using System;
+
+namespace Vim25Api {
+    [Serializable()]
+    [XmlType(Namespace = "urn:vim25")]
+    public class DeleteSnapshotRequestType {
+        private ManagedObjectReference _thisField;
+
+        private ID idField;
+
+        private ManagedObjectReference datastoreField;
+
+        private ID snapshotIdField;
+
+        [XmlElement()]
+        public ManagedObjectReference _this {
+            get {
+                return this._thisField;
+            }
+            set {
+                this._thisField = value;
+            }
+        }
+
+        [XmlElement()]
+        public ID id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+
+        [XmlElement()]
+        public ManagedObjectReference datastore {
+            get {
+                return this.datastoreField;
+            }
+            set {
+                this.datastoreField = value;
+            }
+        }
+
+        [XmlElement()]
+        public ID snapshotId {
+            get {
+                return this.snapshotIdField;
+            }
+            set {
+                this.snapshotIdField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,42 @@
+/******************************** WARNING ********************************
+
+This file is originally generated from the WSDL and might be overridden once
+a new wsdl is checked into the project with build action
+"WCF Web Service Reference". If this file is somehow missing, move the cursor
+onto the type "DesiredSoftwareSpec" in Visual Studio and do Refactor->Rename.
+This will force regenerating the file.
+
+*************************************************************************/
+
+using System.Xml.Serialization;
+using System;
+
+namespace Vim25Api {
+    [Serializable()]
+    [XmlType(Namespace = "urn:vim25")]
+    public class DesiredSoftwareSpec : DynamicData {
+        private DesiredSoftwareSpecBaseImageSpec baseImageSpecField;
+
+        private DesiredSoftwareSpecVendorAddOnSpec vendorAddOnSpecField;
+
+        [XmlElement()]
+        public DesiredSoftwareSpecBaseImageSpec baseImageSpec {
+            get {
+                return this.baseImageSpecField;
+            }
+            set {
+                this.baseImageSpecField = value;
+            }
+        }
+
+        [XmlElement()]
+        public DesiredSoftwareSpecVendorAddOnSpec vendorAddOnSpec {
+            get {
+                return this.vendorAddOnSpecField;
+            }
+            set {
+                this.vendorAddOnSpecField = value;
+            }
+        }
+    }
+}

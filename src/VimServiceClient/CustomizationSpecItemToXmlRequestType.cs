@@ -1,0 +1,21 @@
+using System;
+
+namespace Vim25Api
+{
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    [System.SerializableAttribute()]
+    public class CustomizationSpecItemToXmlRequestType {
+        
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public ManagedObjectReference _this {
+            get;
+            set;
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public CustomizationSpecItem item {
+            get;
+            set;
+        }
+    }
+}

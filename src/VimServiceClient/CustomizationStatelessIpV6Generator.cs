@@ -1,0 +1,9 @@
+using System;
+
+namespace Vim25Api
+{
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    [System.SerializableAttribute()]
+    public class CustomizationStatelessIpV6Generator : CustomizationIpV6Generator {
+    }
+}

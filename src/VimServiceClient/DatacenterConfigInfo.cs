@@ -1,0 +1,15 @@
+using System;
+
+namespace Vim25Api
+{
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    [System.SerializableAttribute()]
+    public class DatacenterConfigInfo : DynamicData {
+        
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public string defaultHardwareVersionKey {
+            get;
+            set;
+        }
+    }
+}

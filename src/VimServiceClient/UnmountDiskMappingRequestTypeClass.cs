@@ -1,0 +1,16 @@
+namespace Vim25Api
+{
+    using System.Xml.Serialization;
+    
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    [System.SerializableAttribute()]
+    public class UnmountDiskMappingRequestType
+    {
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public ManagedObjectReference _this { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute("mapping")]
+        public VsanHostDiskMapping[] mapping { get; set; }
+    }
+}

@@ -1,0 +1,19 @@
+namespace Vim25Api
+{
+    using System.Xml.Serialization;
+    
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    [System.SerializableAttribute()]
+    public class UpdateHppMultipathLunPolicyRequestType
+    {
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public ManagedObjectReference _this { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public string lunId { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public HostMultipathInfoHppLogicalUnitPolicy policy { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+namespace Vim25Api
+{
+    using System.Xml.Serialization;
+    
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    [System.SerializableAttribute()]
+    public class UpdatedAgentBeingRestartedEvent : HostEvent
+    {
+    }
+}

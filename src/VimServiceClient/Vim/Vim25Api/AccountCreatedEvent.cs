@@ -1,0 +1,16 @@
+using System;
+using System.Xml.Serialization;
+using Vim25Api;
+
+namespace Vim25Api {
+    [Serializable()]
+    [XmlType(Namespace = "urn:vim25")]
+    public class AccountCreatedEvent : HostEvent {
+        
+        [XmlElementAttribute()]
+        public HostAccountSpec spec { get; set; }
+        
+        [XmlElementAttribute()]
+        public bool group { get; set; }
+    }
+}

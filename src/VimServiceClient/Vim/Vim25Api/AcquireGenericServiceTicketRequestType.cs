@@ -1,0 +1,16 @@
+using System;
+using System.Xml.Serialization;
+using Vim25Api;
+
+namespace Vim25Api {
+    [Serializable()]
+    [XmlType(Namespace = "urn:vim25")]
+    public class AcquireGenericServiceTicketRequestType {
+        
+        [XmlElementAttribute()]
+        public ManagedObjectReference _this { get; set; }
+        
+        [XmlElementAttribute()]
+        public SessionManagerServiceRequestSpec spec { get; set; }
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+using System.Xml.Serialization;
+using Vim25Api;
+
+namespace Vim25Api {
+    [Serializable()]
+    [XmlType(Namespace = "urn:vim25")]
+    public class AddDisksRequestType {
+        
+        [XmlElementAttribute()]
+        public ManagedObjectReference _this { get; set; }
+        
+        [XmlElementAttribute("disk")]
+        public HostScsiDisk[] disk { get; set; }
+    }
+}

@@ -1,0 +1,32 @@
+namespace Vim25Api {
+    
+    
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    public class HostExtendDiskRequestType {
+        
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public ManagedObjectReference _this {
+            get;
+            set;
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public ID id {
+            get;
+            set;
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public ManagedObjectReference datastore {
+            get;
+            set;
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public long newCapacityInMB {
+            get;
+            set;
+        }
+    }
+}

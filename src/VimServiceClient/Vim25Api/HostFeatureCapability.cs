@@ -1,0 +1,26 @@
+namespace Vim25Api {
+    
+    
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    public class HostFeatureCapability : DynamicData {
+        
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public string key {
+            get;
+            set;
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public string featureName {
+            get;
+            set;
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public string value {
+            get;
+            set;
+        }
+    }
+}

@@ -1,0 +1,20 @@
+namespace Vim25Api {
+    
+    
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    public class HostFeatureVersionInfo : DynamicData {
+        
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public string key {
+            get;
+            set;
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public string value {
+            get;
+            set;
+        }
+    }
+}

@@ -1,0 +1,8 @@
+namespace Vim25Api {
+    
+    
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    public class HostGetShortNameFailedEvent : HostEvent {
+    }
+}

@@ -1,0 +1,19 @@
+using System.ServiceModel;
+using System.Xml.Serialization;
+
+namespace Vim25Api
+{
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:vim25")]
+    public class HttpNfcLeaseHostInfo : DynamicData
+    {
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public string url { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public string sslThumbprint { get; set; }
+    }
+}

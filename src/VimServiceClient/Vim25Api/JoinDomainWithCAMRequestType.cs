@@ -1,0 +1,25 @@
+using System;
+using System.Xml.Serialization;
+
+namespace Vim25Api
+{
+    [System.Serializable]
+    [System.Xml.Serialization.XmlType(Namespace = "urn:vim25")]
+    public class JoinDomainWithCAMRequestType {
+        
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public ManagedObjectReference _this { get; set; }
+        
+        /// <remarks>
+        ///  The name of the Active Directory domain.
+        /// </remarks>
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public string domainName { get; set; }
+        
+        /// <remarks>
+        ///  The name of the CAM Server.
+        /// </remarks>
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public string camServer { get; set; }
+    }
+}

@@ -1,0 +1,18 @@
+using System;
+using System.Xml.Serialization;
+using System.Xml.Schema;
+
+namespace Vim25Api
+{
+	/// <remarks/>
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:vim25")]
+	[System.SerializableAttribute()]
+	public class SessionManagerLocalTicket : DynamicData {
+		/// <remarks/>
+		[System.Xml.Serialization.XmlElementAttribute()]
+		public string userName { get; set; }
+		/// <remarks/>
+		[System.Xml.Serialization.XmlElementAttribute()]
+		public string passwordFilePath { get; set; }
+	}
+}

@@ -1,0 +1,24 @@
+using System;
+using System.Xml.Serialization;
+using System.Xml.Schema;
+
+namespace Vim25Api
+{
+	/// <remarks/>
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:vim25")]
+	[System.SerializableAttribute()]
+	public class SetVStorageObjectControlFlagsRequestType {
+		/// <remarks/>
+		[System.Xml.Serialization.XmlElementAttribute()]
+		public ManagedObjectReference _this { get; set; }
+		/// <remarks/>
+		[System.Xml.Serialization.XmlElementAttribute()]
+		public ID id { get; set; }
+		/// <remarks/>
+		[System.Xml.Serialization.XmlElementAttribute()]
+		public ManagedObjectReference datastore { get; set; }
+		/// <remarks/>
+		[System.Xml.Serialization.XmlElementAttribute("controlFlags")]
+		public string[] controlFlags { get; set; }
+	}
+}

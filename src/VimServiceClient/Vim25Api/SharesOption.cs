@@ -1,0 +1,18 @@
+using System;
+using System.Xml.Serialization;
+using System.Xml.Schema;
+
+namespace Vim25Api
+{
+	/// <remarks/>
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:vim25")]
+	[System.SerializableAttribute()]
+	public class SharesOption : DynamicData {
+		/// <remarks/>
+		[System.Xml.Serialization.XmlElementAttribute()]
+		public IntOption sharesOption { get; set; }
+		/// <remarks/>
+		[System.Xml.Serialization.XmlElementAttribute()]
+		public SharesLevel defaultLevel { get; set; }
+	}
+}

@@ -1,0 +1,19 @@
+using System;
+using System.Xml.Serialization;
+using System.Xml.Schema;
+
+namespace Vim25Api
+{
+	/// <remarks/>
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:vim25")]
+	[System.SerializableAttribute()]
+	public class ShrinkDiskFault : VimFault {
+		/// <remarks/>
+		[System.Xml.Serialization.XmlElementAttribute]
+		public System.Nullable<int> diskId { get; set; }
+
+		public bool ShouldSerializediskId() {
+			return diskId.HasValue;
+		}
+	}
+}

@@ -1,0 +1,15 @@
+using System;
+using System.Xml.Serialization;
+using System.Xml.Schema;
+
+namespace Vim25Api
+{
+	/// <remarks/>
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:vim25")]
+	[System.SerializableAttribute()]
+	public class SingleIp : IpAddress {
+		/// <remarks/>
+		[System.Xml.Serialization.XmlElementAttribute()]
+		public string address { get; set; }
+	}
+}

@@ -1,0 +1,18 @@
+namespace Vim25Api
+{
+    using System;
+    using System.Xml.Serialization;
+
+    [Serializable()]
+    [XmlSerializerAssembly(AssemblyName="VimServiceClient.XmlSerializers")]
+    [XmlRoot("UpgradeVsanObjectsResponse", Namespace="urn:vim25")]
+    public class UpgradeVsanObjectsResponse
+    {
+        [XmlElement()]
+        public HostVsanInternalSystemVsanObjectOperationResult[] returnval
+        {
+            get;
+            set;
+        }
+    }
+}

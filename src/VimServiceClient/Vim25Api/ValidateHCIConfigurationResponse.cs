@@ -1,0 +1,18 @@
+namespace Vim25Api
+{
+    using System;
+    using System.Xml.Serialization;
+
+    [Serializable()]
+    [XmlSerializerAssembly(AssemblyName="VimServiceClient.XmlSerializers")]
+    [XmlRoot("ValidateHCIConfigurationResponse", Namespace="urn:vim25")]
+    public class ValidateHCIConfigurationResponse
+    {
+        [XmlElement()]
+        public ClusterComputeResourceValidationResultBase[] returnval
+        {
+            get;
+            set;
+        }
+    }
+}

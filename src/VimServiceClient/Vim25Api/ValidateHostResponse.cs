@@ -1,0 +1,18 @@
+namespace Vim25Api
+{
+    using System;
+    using System.Xml.Serialization;
+
+    [Serializable()]
+    [XmlSerializerAssembly(AssemblyName="VimServiceClient.XmlSerializers")]
+    [XmlRoot("ValidateHostResponse", Namespace="urn:vim25")]
+    public class ValidateHostResponse
+    {
+        [XmlElement()]
+        public OvfValidateHostResult returnval
+        {
+            get;
+            set;
+        }
+    }
+}

@@ -1,0 +1,18 @@
+namespace Vim25Api
+{
+    using System;
+    using System.Xml.Serialization;
+
+    [Serializable()]
+    [XmlSerializerAssembly(AssemblyName="VimServiceClient.XmlSerializers")]
+    [XmlRoot("ValidateMigrationResponse", Namespace="urn:vim25")]
+    public class ValidateMigrationResponse
+    {
+        [XmlElement()]
+        public Event[] returnval
+        {
+            get;
+            set;
+        }
+    }
+}

@@ -1,0 +1,18 @@
+namespace Vim25Api
+{
+    using System;
+    using System.Xml.Serialization;
+
+    [Serializable()]
+    [XmlSerializerAssembly(AssemblyName="VimServiceClient.XmlSerializers")]
+    [XmlRoot("ValidateStoragePodConfigResponse", Namespace="urn:vim25")]
+    public class ValidateStoragePodConfigResponse
+    {
+        [XmlElement()]
+        public LocalizedMethodFault returnval
+        {
+            get;
+            set;
+        }
+    }
+}

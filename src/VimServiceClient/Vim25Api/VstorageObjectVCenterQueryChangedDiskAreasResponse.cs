@@ -1,0 +1,18 @@
+namespace Vim25Api
+{
+    using System;
+    using System.Xml.Serialization;
+
+    [Serializable()]
+    [XmlSerializerAssembly(AssemblyName="VimServiceClient.XmlSerializers")]
+    [XmlRoot("VstorageObjectVCenterQueryChangedDiskAreasResponse", Namespace="urn:vim25")]
+    public class VstorageObjectVCenterQueryChangedDiskAreasResponse
+    {
+        [XmlElement()]
+        public DiskChangeInfo returnval
+        {
+            get;
+            set;
+        }
+    }
+}

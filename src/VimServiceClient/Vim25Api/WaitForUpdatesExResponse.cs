@@ -1,0 +1,18 @@
+namespace Vim25Api
+{
+    using System;
+    using System.Xml.Serialization;
+
+    [Serializable()]
+    [XmlSerializerAssembly(AssemblyName="VimServiceClient.XmlSerializers")]
+    [XmlRoot("WaitForUpdatesExResponse", Namespace="urn:vim25")]
+    public class WaitForUpdatesExResponse
+    {
+        [XmlElement()]
+        public UpdateSet returnval
+        {
+            get;
+            set;
+        }
+    }
+}

@@ -1,0 +1,18 @@
+namespace Vim25Api
+{
+    using System;
+    using System.Xml.Serialization;
+
+    [Serializable()]
+    [XmlSerializerAssembly(AssemblyName="VimServiceClient.XmlSerializers")]
+    [XmlRoot("WaitForUpdatesResponse", Namespace="urn:vim25")]
+    public class WaitForUpdatesResponse
+    {
+        [XmlElement()]
+        public UpdateSet returnval
+        {
+            get;
+            set;
+        }
+    }
+}

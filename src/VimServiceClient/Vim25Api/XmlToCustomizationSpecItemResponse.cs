@@ -1,0 +1,18 @@
+namespace Vim25Api
+{
+    using System;
+    using System.Xml.Serialization;
+
+    [Serializable()]
+    [XmlSerializerAssembly(AssemblyName="VimServiceClient.XmlSerializers")]
+    [XmlRoot("XmlToCustomizationSpecItemResponse", Namespace="urn:vim25")]
+    public class XmlToCustomizationSpecItemResponse
+    {
+        [XmlElement()]
+        public CustomizationSpecItem returnval
+        {
+            get;
+            set;
+        }
+    }
+}

@@ -1,0 +1,18 @@
+namespace Vim25Api
+{
+    using System;
+    using System.Xml.Serialization;
+
+    [Serializable()]
+    [XmlSerializerAssembly(AssemblyName="VimServiceClient.XmlSerializers")]
+    [XmlRoot("ZeroFillVirtualDisk_TaskResponse", Namespace="urn:vim25")]
+    public class ZeroFillVirtualDisk_TaskResponse
+    {
+        [XmlElement()]
+        public ManagedObjectReference returnval
+        {
+            get;
+            set;
+        }
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+using System.Xml.Serialization;
+
+namespace Vim25Api
+{
+    [Serializable]
+    [XmlType(Namespace = "urn:vim25")]
+    public class VirtualMachineDefaultProfileSpec : VirtualMachineProfileSpec
+    {
+    }
+}

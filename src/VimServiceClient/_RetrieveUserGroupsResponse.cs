@@ -1,0 +1,15 @@
+namespace Vim25Api {
+    using System.Xml.Serialization;
+    
+    
+    [System.Xml.Serialization.XmlRootAttribute("RetrieveUserGroupsResponse", Namespace="urn:vim25", IsNullable=false)]
+    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
+    [System.SerializableAttribute()]
+    public class RetrieveUserGroupsResponse {
+        [System.Xml.Serialization.XmlElementAttribute("returnval")]
+        public UserSearchResult[] returnval {
+            get;
+            set;
+        }
+    }
+}

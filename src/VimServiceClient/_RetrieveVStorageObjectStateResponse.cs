@@ -1,0 +1,15 @@
+namespace Vim25Api {
+    using System.Xml.Serialization;
+    
+    
+    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
+    [System.Xml.Serialization.XmlRootAttribute("RetrieveVStorageObjectStateResponse", Namespace="urn:vim25", IsNullable=false)]
+    [System.SerializableAttribute()]
+    public class RetrieveVStorageObjectStateResponse {
+        [System.Xml.Serialization.XmlElementAttribute("returnval")]
+        public VStorageObjectStateInfo returnval {
+            get;
+            set;
+        }
+    }
+}

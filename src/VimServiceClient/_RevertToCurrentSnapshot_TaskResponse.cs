@@ -1,0 +1,15 @@
+namespace Vim25Api {
+    using System.Xml.Serialization;
+    
+    
+    [System.Xml.Serialization.XmlRootAttribute("RevertToCurrentSnapshot_TaskResponse", Namespace="urn:vim25", IsNullable=false)]
+    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
+    [System.SerializableAttribute()]
+    public class RevertToCurrentSnapshot_TaskResponse {
+        [System.Xml.Serialization.XmlElementAttribute("returnval")]
+        public ManagedObjectReference returnval {
+            get;
+            set;
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace Vim25Api
+{
+    
+    /// <remarks/>
+    [System.Serializable()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ClusterFixedSizeSlotPolicy))]
+    public partial class ClusterSlotPolicy : DynamicData {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Vim25Api
+{
+    
+    /// <remarks/>
+    [System.Serializable()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    public partial class CollectorAddressUnset : DvsFault {
+    }
+}

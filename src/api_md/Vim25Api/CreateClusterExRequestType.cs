@@ -1,0 +1,27 @@
+using System;
+using System.Diagnostics.CodeAnalysis;
+using System.Xml.Serialization;
+
+namespace Vim25Api {
+    [Serializable]
+    [XmlType(Namespace = "urn:vim25")]
+    public class CreateClusterExRequestType {
+        [XmlElement]
+        public ManagedObjectReference _this {
+            get;
+            set;
+        }
+
+        [XmlElement]
+        public string name {
+            get;
+            set;
+        }
+
+        [XmlElement]
+        public ClusterConfigSpecEx spec {
+            get;
+            set;
+        }
+    }
+}

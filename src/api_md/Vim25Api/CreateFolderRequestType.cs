@@ -1,0 +1,21 @@
+using System;
+using System.Diagnostics.CodeAnalysis;
+using System.Xml.Serialization;
+
+namespace Vim25Api {
+    [Serializable]
+    [XmlType(Namespace = "urn:vim25")]
+    public class CreateFolderRequestType {
+        [XmlElement]
+        public ManagedObjectReference _this {
+            get;
+            set;
+        }
+
+        [XmlElement]
+        public string name {
+            get;
+            set;
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+using System.Diagnostics.CodeAnalysis;
+using System.Xml.Serialization;
+
+namespace Vim25Api {
+    [Serializable]
+    [XmlType(Namespace = "urn:vim25")]
+    public class CreateInventoryViewRequestType {
+        [XmlElement]
+        public ManagedObjectReference _this {
+            get;
+            set;
+        }
+    }
+}

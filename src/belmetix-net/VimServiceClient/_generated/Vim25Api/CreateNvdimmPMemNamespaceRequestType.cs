@@ -1,0 +1,14 @@
+using System.Xml.Serialization;
+using System;
+
+namespace Vim25Api {
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    [System.SerializableAttribute()]
+    public class CreateNvdimmPMemNamespaceRequestType {
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public ManagedObjectReference _this { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public NvdimmPMemNamespaceCreateSpec createSpec { get; set; }
+    }
+}

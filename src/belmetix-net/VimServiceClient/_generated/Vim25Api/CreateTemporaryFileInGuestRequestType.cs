@@ -1,0 +1,26 @@
+using System.Xml.Serialization;
+using System;
+
+namespace Vim25Api {
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    [System.SerializableAttribute()]
+    public class CreateTemporaryFileInGuestRequestType {
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public ManagedObjectReference _this { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public ManagedObjectReference vm { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public GuestAuthentication auth { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public string prefix { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public string suffix { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public string directoryPath { get; set; }
+    }
+}

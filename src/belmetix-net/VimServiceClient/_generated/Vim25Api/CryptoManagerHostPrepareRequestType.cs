@@ -1,0 +1,11 @@
+using System.Xml.Serialization;
+using System;
+
+namespace Vim25Api {
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    [System.SerializableAttribute()]
+    public class CryptoManagerHostPrepareRequestType {
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public ManagedObjectReference _this { get; set; }
+    }
+}

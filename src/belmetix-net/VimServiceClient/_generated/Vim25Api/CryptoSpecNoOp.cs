@@ -1,0 +1,10 @@
+using System.Xml.Serialization;
+using System;
+
+namespace Vim25Api {
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CryptoSpecRegister))]
+    public class CryptoSpecNoOp : CryptoSpec {
+    }
+}

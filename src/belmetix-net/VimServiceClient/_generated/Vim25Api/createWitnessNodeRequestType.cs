@@ -1,0 +1,17 @@
+using System.Xml.Serialization;
+using System;
+
+namespace Vim25Api {
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    [System.SerializableAttribute()]
+    public class createWitnessNodeRequestType {
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public ManagedObjectReference _this { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public NodeDeploymentSpec witnessDeploymentSpec { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public SourceNodeSpec sourceVcSpec { get; set; }
+    }
+}

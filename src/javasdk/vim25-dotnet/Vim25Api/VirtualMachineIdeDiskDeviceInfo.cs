@@ -1,0 +1,17 @@
+using System;
+using System.Xml.Serialization;
+
+namespace Vim25Api
+{
+    [Serializable]
+    [XmlType(Namespace = "urn:vim25")]
+    public class VirtualMachineIdeDiskDeviceInfo : VirtualMachineDiskDeviceInfo {
+        [XmlElement]
+        public VirtualMachineIdeDiskDevicePartitionInfo[] partitionTable
+        {
+            get;
+            set;
+        }
+        
+    }
+}

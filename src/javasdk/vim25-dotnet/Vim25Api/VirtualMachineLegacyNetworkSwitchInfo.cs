@@ -1,0 +1,17 @@
+using System;
+using System.Xml.Serialization;
+
+namespace Vim25Api
+{
+    [Serializable]
+    [XmlType(Namespace = "urn:vim25")]
+    public class VirtualMachineLegacyNetworkSwitchInfo : DynamicData {
+        [XmlElement]
+        public string name
+        {
+            get;
+            set;
+        }
+        
+    }
+}

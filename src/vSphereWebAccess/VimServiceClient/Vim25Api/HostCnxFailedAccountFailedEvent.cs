@@ -1,0 +1,11 @@
+namespace Vim25Api
+{
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+    public class HostCnxFailedAccountFailedEvent : HostEvent {
+    }
+}

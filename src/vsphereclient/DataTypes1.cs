@@ -1,0 +1,12 @@
+namespace Vim25Api {
+	using System.Xml.Serialization;
+	using System;
+	[System.SerializableAttribute()]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(PassiveNodeNetworkSpec))]
+	public class NodeNetworkSpec : DynamicData {
+		
+		[System.Xml.Serialization.XmlElementAttribute()]
+		public CustomizationIPSettings ipSettings { get; set; }
+	}
+}

@@ -1,0 +1,11 @@
+namespace Vim25Api {
+	using System.Xml.Serialization;
+	using System;
+	[System.SerializableAttribute()]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+	public class NotSupportedHostForVmcp : NotSupportedHost {
+		
+		[System.Xml.Serialization.XmlElementAttribute()]
+		public string hostName { get; set; }
+	}
+}

@@ -1,0 +1,9 @@
+namespace Vim25Api {
+	using System.Xml.Serialization;
+	using System;
+	[System.SerializableAttribute()]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
+	[System.Xml.Serialization.XmlIncludeAttribute(typeof(EVCAdmissionFailed))]
+	public class NotSupportedHostInCluster : NotSupportedHost {
+	}
+}
