@@ -1,7 +1,6 @@
 namespace Vim25Api
 {
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName = "VimServiceClient.XmlSerializers")]
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("AddAuthorizationRoleResponse", Namespace = "urn:vim25")]
     public partial class AddAuthorizationRoleResponse
@@ -15,7 +14,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName = "VimServiceClient.XmlSerializers")]
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("AddCustomFieldDefResponse", Namespace = "urn:vim25")]
     public partial class AddCustomFieldDefResponse
@@ -29,7 +27,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName = "VimServiceClient.XmlSerializers")]
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("AddDisks_TaskResponse", Namespace = "urn:vim25")]
     public partial class AddDisks_TaskResponse
@@ -43,7 +40,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName = "VimServiceClient.XmlSerializers")]
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("AddDVPortgroup_TaskResponse", Namespace = "urn:vim25")]
     public partial class AddDVPortgroup_TaskResponse
@@ -57,7 +53,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName = "VimServiceClient.XmlSerializers")]
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("AddFilterResponse", Namespace = "urn:vim25")]
     public partial class AddFilterResponse
@@ -71,7 +66,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName = "VimServiceClient.XmlSerializers")]
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("AddHost_TaskResponse", Namespace = "urn:vim25")]
     public partial class AddHost_TaskResponse
@@ -85,7 +79,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName = "VimServiceClient.XmlSerializers")]
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("AddKeysResponse", Namespace = "urn:vim25")]
     public partial class AddKeysResponse
@@ -99,7 +92,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName = "VimServiceClient.XmlSerializers")]
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("AddLicenseResponse", Namespace = "urn:vim25")]
     public partial class AddLicenseResponse
@@ -113,7 +105,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName = "VimServiceClient.XmlSerializers")]
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("AddServiceConsoleVirtualNicResponse", Namespace = "urn:vim25")]
     public partial class AddServiceConsoleVirtualNicResponse
@@ -127,7 +118,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName = "VimServiceClient.XmlSerializers")]
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("AddStandaloneHost_TaskResponse", Namespace = "urn:vim25")]
     public partial class AddStandaloneHost_TaskResponse
@@ -141,7 +131,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName = "VimServiceClient.XmlSerializers")]
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("AddVirtualNicResponse", Namespace = "urn:vim25")]
     public partial class AddVirtualNicResponse
@@ -155,7 +144,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName = "VimServiceClient.XmlSerializers")]
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("AllocateIpv4AddressResponse", Namespace = "urn:vim25")]
     public partial class AllocateIpv4AddressResponse
@@ -169,7 +157,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName = "VimServiceClient.XmlSerializers")]
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("AllocateIpv6AddressResponse", Namespace = "urn:vim25")]
     public partial class AllocateIpv6AddressResponse
@@ -183,7 +170,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName = "VimServiceClient.XmlSerializers")]
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("ApplyEntitiesConfig_TaskResponse", Namespace = "urn:vim25")]
     public partial class ApplyEntitiesConfig_TaskResponse
@@ -197,7 +183,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName = "VimServiceClient.XmlSerializers")]
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("ApplyEvcModeVM_TaskResponse", Namespace = "urn:vim25")]
     public partial class ApplyEvcModeVM_TaskResponse
@@ -211,7 +196,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName = "VimServiceClient.XmlSerializers")]
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("ApplyHostConfig_TaskResponse", Namespace = "urn:vim25")]
     public partial class ApplyHostConfig_TaskResponse
@@ -225,7 +209,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName = "VimServiceClient.XmlSerializers")]
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("ApplyStorageDrsRecommendationToPod_TaskResponse", Namespace = "urn:vim25")]
     public partial class ApplyStorageDrsRecommendationToPod_TaskResponse
@@ -239,7 +222,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName = "VimServiceClient.XmlSerializers")]
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("ApplyStorageDrsRecommendation_TaskResponse", Namespace = "urn:vim25")]
     public partial class ApplyStorageDrsRecommendation_TaskResponse
@@ -253,7 +235,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName = "VimServiceClient.XmlSerializers")]
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("AreAlarmActionsEnabledResponse", Namespace = "urn:vim25")]
     public partial class AreAlarmActionsEnabledResponse
@@ -267,7 +248,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName = "VimServiceClient.XmlSerializers")]
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("AttachDisk_TaskResponse", Namespace = "urn:vim25")]
     public partial class AttachDisk_TaskResponse
@@ -281,7 +261,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName = "VimServiceClient.XmlSerializers")]
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("AttachScsiLunEx_TaskResponse", Namespace = "urn:vim25")]
     public partial class AttachScsiLunEx_TaskResponse
@@ -295,7 +274,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName = "VimServiceClient.XmlSerializers")]
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("BackupFirmwareConfigurationResponse", Namespace = "urn:vim25")]
     public partial class BackupFirmwareConfigurationResponse
@@ -309,7 +287,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName = "VimServiceClient.XmlSerializers")]
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("BatchAddHostsToCluster_TaskResponse", Namespace = "urn:vim25")]
     public partial class BatchAddHostsToCluster_TaskResponse
@@ -323,7 +300,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName = "VimServiceClient.XmlSerializers")]
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("BatchAddStandaloneHosts_TaskResponse", Namespace = "urn:vim25")]
     public partial class BatchAddStandaloneHosts_TaskResponse
@@ -337,7 +313,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName = "VimServiceClient.XmlSerializers")]
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("BatchQueryConnectInfoResponse", Namespace = "urn:vim25")]
     public partial class BatchQueryConnectInfoResponse
@@ -351,7 +326,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName = "VimServiceClient.XmlSerializers")]
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("BrowseDiagnosticLogResponse", Namespace = "urn:vim25")]
     public partial class BrowseDiagnosticLogResponse
@@ -365,7 +339,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName = "VimServiceClient.XmlSerializers")]
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("CanProvisionObjectsResponse", Namespace = "urn:vim25")]
     public partial class CanProvisionObjectsResponse
@@ -379,7 +352,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName = "VimServiceClient.XmlSerializers")]
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("CertMgrRefreshCACertificatesAndCRLs_TaskResponse", Namespace = "urn:vim25")]
     public partial class CertMgrRefreshCACertificatesAndCRLs_TaskResponse
@@ -393,7 +365,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName = "VimServiceClient.XmlSerializers")]
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("CertMgrRefreshCertificates_TaskResponse", Namespace = "urn:vim25")]
     public partial class CertMgrRefreshCertificates_TaskResponse
@@ -407,7 +378,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName = "VimServiceClient.XmlSerializers")]
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("CertMgrRevokeCertificates_TaskResponse", Namespace = "urn:vim25")]
     public partial class CertMgrRevokeCertificates_TaskResponse
@@ -421,7 +391,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName = "VimServiceClient.XmlSerializers")]
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("ChangeKey_TaskResponse", Namespace = "urn:vim25")]
     public partial class ChangeKey_TaskResponse
@@ -435,7 +404,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName = "VimServiceClient.XmlSerializers")]
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("CheckAddHostEvc_TaskResponse", Namespace = "urn:vim25")]
     public partial class CheckAddHostEvc_TaskResponse
@@ -449,7 +417,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName = "VimServiceClient.XmlSerializers")]
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("CheckAnswerFileStatus_TaskResponse", Namespace = "urn:vim25")]
     public partial class CheckAnswerFileStatus_TaskResponse
@@ -463,7 +430,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName = "VimServiceClient.XmlSerializers")]
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("CheckClone_TaskResponse", Namespace = "urn:vim25")]
     public partial class CheckClone_TaskResponse
@@ -477,7 +443,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName = "VimServiceClient.XmlSerializers")]
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("CheckCompatibility_TaskResponse", Namespace = "urn:vim25")]
     public partial class CheckCompatibility_TaskResponse
@@ -491,7 +456,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName = "VimServiceClient.XmlSerializers")]
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("CheckCompliance_TaskResponse", Namespace = "urn:vim25")]
     public partial class CheckCompliance_TaskResponse
@@ -505,7 +469,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName = "VimServiceClient.XmlSerializers")]
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("CheckConfigureEvcMode_TaskResponse", Namespace = "urn:vim25")]
     public partial class CheckConfigureEvcMode_TaskResponse
@@ -519,7 +482,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName = "VimServiceClient.XmlSerializers")]
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("CheckForUpdatesResponse", Namespace = "urn:vim25")]
     public partial class CheckForUpdatesResponse
@@ -533,7 +495,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName = "VimServiceClient.XmlSerializers")]
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("CheckHostPatch_TaskResponse", Namespace = "urn:vim25")]
     public partial class CheckHostPatch_TaskResponse
@@ -547,7 +508,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName = "VimServiceClient.XmlSerializers")]
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("CheckInstantClone_TaskResponse", Namespace = "urn:vim25")]
     public partial class CheckInstantClone_TaskResponse
@@ -561,7 +521,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName = "VimServiceClient.XmlSerializers")]
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("CheckLicenseFeatureResponse", Namespace = "urn:vim25")]
     public partial class CheckLicenseFeatureResponse
@@ -575,7 +534,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName = "VimServiceClient.XmlSerializers")]
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("CheckMigrate_TaskResponse", Namespace = "urn:vim25")]
     public partial class CheckMigrate_TaskResponse
@@ -589,7 +547,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName = "VimServiceClient.XmlSerializers")]
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("CheckPowerOn_TaskResponse", Namespace = "urn:vim25")]
     public partial class CheckPowerOn_TaskResponse
@@ -603,7 +560,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName = "VimServiceClient.XmlSerializers")]
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("CheckProfileCompliance_TaskResponse", Namespace = "urn:vim25")]
     public partial class CheckProfileCompliance_TaskResponse
@@ -617,7 +573,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName = "VimServiceClient.XmlSerializers")]
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("CheckRelocate_TaskResponse", Namespace = "urn:vim25")]
     public partial class CheckRelocate_TaskResponse
@@ -631,7 +586,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName = "VimServiceClient.XmlSerializers")]
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("CheckVmConfig_TaskResponse", Namespace = "urn:vim25")]
     public partial class CheckVmConfig_TaskResponse
@@ -645,7 +599,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName = "VimServiceClient.XmlSerializers")]
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("CloneSessionResponse", Namespace = "urn:vim25")]
     public partial class CloneSessionResponse
@@ -659,7 +612,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName = "VimServiceClient.XmlSerializers")]
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("CloneVApp_TaskResponse", Namespace = "urn:vim25")]
     public partial class CloneVApp_TaskResponse
@@ -673,7 +625,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName = "VimServiceClient.XmlSerializers")]
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("CloneVM_TaskResponse", Namespace = "urn:vim25")]
     public partial class CloneVM_TaskResponse
@@ -687,7 +638,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName = "VimServiceClient.XmlSerializers")]
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("CloneVStorageObject_TaskResponse", Namespace = "urn:vim25")]
     public partial class CloneVStorageObject_TaskResponse
@@ -701,7 +651,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName = "VimServiceClient.XmlSerializers")]
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("CloseInventoryViewFolderResponse", Namespace = "urn:vim25")]
     public partial class CloseInventoryViewFolderResponse
@@ -715,7 +664,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName = "VimServiceClient.XmlSerializers")]
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("ClusterEnterMaintenanceModeResponse", Namespace = "urn:vim25")]
     public partial class ClusterEnterMaintenanceModeResponse
@@ -729,7 +677,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName = "VimServiceClient.XmlSerializers")]
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("CompositeHostProfile_TaskResponse", Namespace = "urn:vim25")]
     public partial class CompositeHostProfile_TaskResponse
@@ -743,7 +690,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName = "VimServiceClient.XmlSerializers")]
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("ComputeDiskPartitionInfoForResizeResponse", Namespace = "urn:vim25")]
     public partial class ComputeDiskPartitionInfoForResizeResponse
@@ -757,7 +703,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName = "VimServiceClient.XmlSerializers")]
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("ComputeDiskPartitionInfoResponse", Namespace = "urn:vim25")]
     public partial class ComputeDiskPartitionInfoResponse
@@ -771,7 +716,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName = "VimServiceClient.XmlSerializers")]
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("ConfigureDatastoreIORM_TaskResponse", Namespace = "urn:vim25")]
     public partial class ConfigureDatastoreIORM_TaskResponse
@@ -785,7 +729,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName = "VimServiceClient.XmlSerializers")]
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("ConfigureEvcMode_TaskResponse", Namespace = "urn:vim25")]
     public partial class ConfigureEvcMode_TaskResponse
@@ -799,7 +742,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName = "VimServiceClient.XmlSerializers")]
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("ConfigureHCI_TaskResponse", Namespace = "urn:vim25")]
     public partial class ConfigureHCI_TaskResponse
@@ -813,7 +755,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName = "VimServiceClient.XmlSerializers")]
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("ConfigureHostCache_TaskResponse", Namespace = "urn:vim25")]
     public partial class ConfigureHostCache_TaskResponse
@@ -827,7 +768,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName = "VimServiceClient.XmlSerializers")]
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("ConfigureStorageDrsForPod_TaskResponse", Namespace = "urn:vim25")]
     public partial class ConfigureStorageDrsForPod_TaskResponse
@@ -841,7 +781,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName = "VimServiceClient.XmlSerializers")]
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("configureVcha_TaskResponse", Namespace = "urn:vim25")]
     public partial class configureVcha_TaskResponse
@@ -855,7 +794,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName = "VimServiceClient.XmlSerializers")]
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("ConfigureVFlashResourceEx_TaskResponse", Namespace = "urn:vim25")]
     public partial class ConfigureVFlashResourceEx_TaskResponse
@@ -869,7 +807,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName = "VimServiceClient.XmlSerializers")]
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("ConsolidateVMDisks_TaskResponse", Namespace = "urn:vim25")]
     public partial class ConsolidateVMDisks_TaskResponse
@@ -883,7 +820,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName = "VimServiceClient.XmlSerializers")]
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("ContinueRetrievePropertiesExResponse", Namespace = "urn:vim25")]
     public partial class ContinueRetrievePropertiesExResponse
@@ -897,7 +833,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName = "VimServiceClient.XmlSerializers")]
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("ConvertNamespacePathToUuidPathResponse", Namespace = "urn:vim25")]
     public partial class ConvertNamespacePathToUuidPathResponse
@@ -911,7 +846,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName = "VimServiceClient.XmlSerializers")]
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("CopyDatastoreFile_TaskResponse", Namespace = "urn:vim25")]
     public partial class CopyDatastoreFile_TaskResponse
@@ -925,7 +859,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName = "VimServiceClient.XmlSerializers")]
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("CopyVirtualDisk_TaskResponse", Namespace = "urn:vim25")]
     public partial class CopyVirtualDisk_TaskResponse
@@ -939,7 +872,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName = "VimServiceClient.XmlSerializers")]
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("CreateAlarmResponse", Namespace = "urn:vim25")]
     public partial class CreateAlarmResponse
@@ -953,7 +885,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName = "VimServiceClient.XmlSerializers")]
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("CreateChildVM_TaskResponse", Namespace = "urn:vim25")]
     public partial class CreateChildVM_TaskResponse
@@ -967,7 +898,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName = "VimServiceClient.XmlSerializers")]
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("CreateClusterExResponse", Namespace = "urn:vim25")]
     public partial class CreateClusterExResponse

@@ -3,7 +3,6 @@ namespace Vim25Api {
 
     [System.Xml.Serialization.XmlRootAttribute("LookupDvPortGroupResponse", Namespace="urn:vim25")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class LookupDvPortGroupResponse {
         private ManagedObjectReference returnvalField;
 
@@ -20,7 +19,6 @@ namespace Vim25Api {
 
     [System.Xml.Serialization.XmlRootAttribute("LookupVmOverheadMemoryResponse", Namespace="urn:vim25")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class LookupVmOverheadMemoryResponse {
         private long returnvalField;
 
@@ -37,7 +35,6 @@ namespace Vim25Api {
 
     [System.Xml.Serialization.XmlRootAttribute("MakePrimaryVM_TaskResponse", Namespace="urn:vim25")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class MakePrimaryVM_TaskResponse {
         private ManagedObjectReference returnvalField;
 
@@ -54,7 +51,6 @@ namespace Vim25Api {
 
     [System.Xml.Serialization.XmlRootAttribute("MarkAsLocal_TaskResponse", Namespace="urn:vim25")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class MarkAsLocal_TaskResponse {
         private ManagedObjectReference returnvalField;
 
@@ -71,7 +67,6 @@ namespace Vim25Api {
 
     [System.Xml.Serialization.XmlRootAttribute("MarkAsNonLocal_TaskResponse", Namespace="urn:vim25")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class MarkAsNonLocal_TaskResponse {
         private ManagedObjectReference returnvalField;
 
@@ -88,7 +83,6 @@ namespace Vim25Api {
 
     [System.Xml.Serialization.XmlRootAttribute("MarkAsNonSsd_TaskResponse", Namespace="urn:vim25")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class MarkAsNonSsd_TaskResponse {
         private ManagedObjectReference returnvalField;
 
@@ -105,7 +99,6 @@ namespace Vim25Api {
 
     [System.Xml.Serialization.XmlRootAttribute("MarkAsSsd_TaskResponse", Namespace="urn:vim25")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class MarkAsSsd_TaskResponse {
         private ManagedObjectReference returnvalField;
 
@@ -122,7 +115,6 @@ namespace Vim25Api {
 
     [System.Xml.Serialization.XmlRootAttribute("MarkPerenniallyReservedEx_TaskResponse", Namespace="urn:vim25")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class MarkPerenniallyReservedEx_TaskResponse {
         private ManagedObjectReference returnvalField;
 
@@ -139,7 +131,6 @@ namespace Vim25Api {
 
     [System.Xml.Serialization.XmlRootAttribute("MergeDvs_TaskResponse", Namespace="urn:vim25")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class MergeDvs_TaskResponse {
         private ManagedObjectReference returnvalField;
 
@@ -156,7 +147,6 @@ namespace Vim25Api {
 
     [System.Xml.Serialization.XmlRootAttribute("MigrateVM_TaskResponse", Namespace="urn:vim25")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class MigrateVM_TaskResponse {
         private ManagedObjectReference returnvalField;
 
@@ -173,7 +163,6 @@ namespace Vim25Api {
 
     [System.Xml.Serialization.XmlRootAttribute("ModifyListViewResponse", Namespace="urn:vim25")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class ModifyListViewResponse {
         private ManagedObjectReference[] returnvalField;
 
@@ -190,7 +179,6 @@ namespace Vim25Api {
 
     [System.Xml.Serialization.XmlRootAttribute("MountVmfsVolumeEx_TaskResponse", Namespace="urn:vim25")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class MountVmfsVolumeEx_TaskResponse {
         private ManagedObjectReference returnvalField;
 
@@ -207,7 +195,6 @@ namespace Vim25Api {
 
     [System.Xml.Serialization.XmlRootAttribute("MoveDatastoreFile_TaskResponse", Namespace="urn:vim25")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class MoveDatastoreFile_TaskResponse {
         private ManagedObjectReference returnvalField;
 
@@ -224,7 +211,6 @@ namespace Vim25Api {
 
     [System.Xml.Serialization.XmlRootAttribute("MoveDVPort_TaskResponse", Namespace="urn:vim25")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class MoveDVPort_TaskResponse {
         private ManagedObjectReference returnvalField;
 
@@ -241,7 +227,6 @@ namespace Vim25Api {
 
     [System.Xml.Serialization.XmlRootAttribute("MoveHostInto_TaskResponse", Namespace="urn:vim25")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class MoveHostInto_TaskResponse {
         private ManagedObjectReference returnvalField;
 
@@ -258,7 +243,6 @@ namespace Vim25Api {
 
     [System.Xml.Serialization.XmlRootAttribute("MoveIntoFolder_TaskResponse", Namespace="urn:vim25")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class MoveIntoFolder_TaskResponse {
         private ManagedObjectReference returnvalField;
 
@@ -275,7 +259,6 @@ namespace Vim25Api {
 
     [System.Xml.Serialization.XmlRootAttribute("MoveInto_TaskResponse", Namespace="urn:vim25")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class MoveInto_TaskResponse {
         private ManagedObjectReference returnvalField;
 
@@ -292,7 +275,6 @@ namespace Vim25Api {
 
     [System.Xml.Serialization.XmlRootAttribute("MoveVirtualDisk_TaskResponse", Namespace="urn:vim25")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class MoveVirtualDisk_TaskResponse {
         private ManagedObjectReference returnvalField;
 
@@ -309,7 +291,6 @@ namespace Vim25Api {
 
     [System.Xml.Serialization.XmlRootAttribute("OpenInventoryViewFolderResponse", Namespace="urn:vim25")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class OpenInventoryViewFolderResponse {
         private ManagedObjectReference[] returnvalField;
 
@@ -326,7 +307,6 @@ namespace Vim25Api {
 
     [System.Xml.Serialization.XmlRootAttribute("ParseDescriptorResponse", Namespace="urn:vim25")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class ParseDescriptorResponse {
         private OvfParseDescriptorResult returnvalField;
 
@@ -343,7 +323,6 @@ namespace Vim25Api {
 
     [System.Xml.Serialization.XmlRootAttribute("PerformDvsProductSpecOperation_TaskResponse", Namespace="urn:vim25")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class PerformDvsProductSpecOperation_TaskResponse {
         private ManagedObjectReference returnvalField;
 
@@ -360,7 +339,6 @@ namespace Vim25Api {
 
     [System.Xml.Serialization.XmlRootAttribute("PerformVsanUpgradePreflightCheckResponse", Namespace="urn:vim25")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class PerformVsanUpgradePreflightCheckResponse {
         private VsanUpgradeSystemPreflightCheckResult returnvalField;
 
@@ -377,7 +355,6 @@ namespace Vim25Api {
 
     [System.Xml.Serialization.XmlRootAttribute("PerformVsanUpgrade_TaskResponse", Namespace="urn:vim25")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class PerformVsanUpgrade_TaskResponse {
         private ManagedObjectReference returnvalField;
 
@@ -394,7 +371,6 @@ namespace Vim25Api {
 
     [System.Xml.Serialization.XmlRootAttribute("PlaceVmResponse", Namespace="urn:vim25")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class PlaceVmResponse {
         private PlacementResult returnvalField;
 
@@ -411,7 +387,6 @@ namespace Vim25Api {
 
     [System.Xml.Serialization.XmlRootAttribute("PowerDownHostToStandBy_TaskResponse", Namespace="urn:vim25")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class PowerDownHostToStandBy_TaskResponse {
         private ManagedObjectReference returnvalField;
 
@@ -428,7 +403,6 @@ namespace Vim25Api {
 
     [System.Xml.Serialization.XmlRootAttribute("PowerOffVApp_TaskResponse", Namespace="urn:vim25")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class PowerOffVApp_TaskResponse {
         private ManagedObjectReference returnvalField;
 
@@ -445,7 +419,6 @@ namespace Vim25Api {
 
     [System.Xml.Serialization.XmlRootAttribute("PowerOffVM_TaskResponse", Namespace="urn:vim25")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class PowerOffVM_TaskResponse {
         private ManagedObjectReference returnvalField;
 
@@ -462,7 +435,6 @@ namespace Vim25Api {
 
     [System.Xml.Serialization.XmlRootAttribute("PowerOnMultiVM_TaskResponse", Namespace="urn:vim25")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class PowerOnMultiVM_TaskResponse {
         private ManagedObjectReference returnvalField;
 
@@ -479,7 +451,6 @@ namespace Vim25Api {
 
     [System.Xml.Serialization.XmlRootAttribute("PowerOnVApp_TaskResponse", Namespace="urn:vim25")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class PowerOnVApp_TaskResponse {
         private ManagedObjectReference returnvalField;
 
@@ -496,7 +467,6 @@ namespace Vim25Api {
 
     [System.Xml.Serialization.XmlRootAttribute("PowerOnVM_TaskResponse", Namespace="urn:vim25")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class PowerOnVM_TaskResponse {
         private ManagedObjectReference returnvalField;
 
@@ -513,7 +483,6 @@ namespace Vim25Api {
 
     [System.Xml.Serialization.XmlRootAttribute("PowerUpHostFromStandBy_TaskResponse", Namespace="urn:vim25")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class PowerUpHostFromStandBy_TaskResponse {
         private ManagedObjectReference returnvalField;
 
@@ -530,7 +499,6 @@ namespace Vim25Api {
 
     [System.Xml.Serialization.XmlRootAttribute("prepareVcha_TaskResponse", Namespace="urn:vim25")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class prepareVcha_TaskResponse {
         private ManagedObjectReference returnvalField;
 
@@ -547,7 +515,6 @@ namespace Vim25Api {
 
     [System.Xml.Serialization.XmlRootAttribute("PromoteDisks_TaskResponse", Namespace="urn:vim25")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class PromoteDisks_TaskResponse {
         private ManagedObjectReference returnvalField;
 
@@ -564,7 +531,6 @@ namespace Vim25Api {
 
     [System.Xml.Serialization.XmlRootAttribute("PutUsbScanCodesResponse", Namespace="urn:vim25")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class PutUsbScanCodesResponse {
         private int returnvalField;
 
@@ -581,7 +547,6 @@ namespace Vim25Api {
 
     [System.Xml.Serialization.XmlRootAttribute("QueryAnswerFileStatusResponse", Namespace="urn:vim25")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class QueryAnswerFileStatusResponse {
         private AnswerFileStatusResult[] returnvalField;
 
@@ -598,7 +563,6 @@ namespace Vim25Api {
 
     [System.Xml.Serialization.XmlRootAttribute("QueryAssignedLicensesResponse", Namespace="urn:vim25")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class QueryAssignedLicensesResponse {
         private LicenseAssignmentManagerLicenseAssignment[] returnvalField;
 
@@ -615,7 +579,6 @@ namespace Vim25Api {
 
     [System.Xml.Serialization.XmlRootAttribute("QueryAvailableDisksForVmfsResponse", Namespace="urn:vim25")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class QueryAvailableDisksForVmfsResponse {
         private HostScsiDisk[] returnvalField;
 
@@ -632,7 +595,6 @@ namespace Vim25Api {
 
     [System.Xml.Serialization.XmlRootAttribute("QueryAvailableDvsSpecResponse", Namespace="urn:vim25")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class QueryAvailableDvsSpecResponse {
         private DistributedVirtualSwitchProductSpec[] returnvalField;
 
@@ -649,7 +611,6 @@ namespace Vim25Api {
 
     [System.Xml.Serialization.XmlRootAttribute("QueryAvailablePartitionResponse", Namespace="urn:vim25")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class QueryAvailablePartitionResponse {
         private HostDiagnosticPartition[] returnvalField;
 
@@ -666,7 +627,6 @@ namespace Vim25Api {
 
     [System.Xml.Serialization.XmlRootAttribute("QueryAvailablePerfMetricResponse", Namespace="urn:vim25")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class QueryAvailablePerfMetricResponse {
         private PerfMetricId[] returnvalField;
 
@@ -683,7 +643,6 @@ namespace Vim25Api {
 
     [System.Xml.Serialization.XmlRootAttribute("QueryAvailableSsdsResponse", Namespace="urn:vim25")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class QueryAvailableSsdsResponse {
         private HostScsiDisk[] returnvalField;
 
@@ -700,7 +659,6 @@ namespace Vim25Api {
 
     [System.Xml.Serialization.XmlRootAttribute("QueryAvailableTimeZonesResponse", Namespace="urn:vim25")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class QueryAvailableTimeZonesResponse {
         private HostDateTimeSystemTimeZone[] returnvalField;
 
@@ -717,7 +675,6 @@ namespace Vim25Api {
 
     [System.Xml.Serialization.XmlRootAttribute("QueryBootDevicesResponse", Namespace="urn:vim25")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class QueryBootDevicesResponse {
         private HostBootDeviceInfo returnvalField;
 
@@ -734,7 +691,6 @@ namespace Vim25Api {
 
     [System.Xml.Serialization.XmlRootAttribute("QueryBoundVnicsResponse", Namespace="urn:vim25")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class QueryBoundVnicsResponse {
         private IscsiPortInfo[] returnvalField;
 
@@ -751,7 +707,6 @@ namespace Vim25Api {
 
     [System.Xml.Serialization.XmlRootAttribute("QueryCandidateNicsResponse", Namespace="urn:vim25")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class QueryCandidateNicsResponse {
         private IscsiPortInfo[] returnvalField;
 
@@ -768,7 +723,6 @@ namespace Vim25Api {
 
     [System.Xml.Serialization.XmlRootAttribute("QueryChangedDiskAreasResponse", Namespace="urn:vim25")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class QueryChangedDiskAreasResponse {
         private DiskChangeInfo returnvalField;
 
@@ -785,7 +739,6 @@ namespace Vim25Api {
 
     [System.Xml.Serialization.XmlRootAttribute("QueryCmmdsResponse", Namespace="urn:vim25")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class QueryCmmdsResponse {
         private string returnvalField;
 
@@ -802,7 +755,6 @@ namespace Vim25Api {
 
     [System.Xml.Serialization.XmlRootAttribute("QueryCompatibleHostForExistingDvsResponse", Namespace="urn:vim25")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class QueryCompatibleHostForExistingDvsResponse {
         private ManagedObjectReference[] returnvalField;
 
@@ -819,7 +771,6 @@ namespace Vim25Api {
 
     [System.Xml.Serialization.XmlRootAttribute("QueryCompatibleHostForNewDvsResponse", Namespace="urn:vim25")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class QueryCompatibleHostForNewDvsResponse {
         private ManagedObjectReference[] returnvalField;
 
@@ -836,7 +787,6 @@ namespace Vim25Api {
 
     [System.Xml.Serialization.XmlRootAttribute("QueryComplianceStatusResponse", Namespace="urn:vim25")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class QueryComplianceStatusResponse {
         private ComplianceResult[] returnvalField;
 
@@ -853,7 +803,6 @@ namespace Vim25Api {
 
     [System.Xml.Serialization.XmlRootAttribute("QueryConfigOptionDescriptorResponse", Namespace="urn:vim25")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class QueryConfigOptionDescriptorResponse {
         private VirtualMachineConfigOptionDescriptor[] returnvalField;
 
@@ -870,7 +819,6 @@ namespace Vim25Api {
 
     [System.Xml.Serialization.XmlRootAttribute("QueryConfigOptionExResponse", Namespace="urn:vim25")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class QueryConfigOptionExResponse {
         private VirtualMachineConfigOption returnvalField;
 
@@ -887,7 +835,6 @@ namespace Vim25Api {
 
     [System.Xml.Serialization.XmlRootAttribute("QueryConfigOptionResponse", Namespace="urn:vim25")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class QueryConfigOptionResponse {
         private VirtualMachineConfigOption returnvalField;
 
@@ -904,7 +851,6 @@ namespace Vim25Api {
 
     [System.Xml.Serialization.XmlRootAttribute("QueryConfigTargetResponse", Namespace="urn:vim25")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class QueryConfigTargetResponse {
         private ConfigTarget returnvalField;
 
@@ -921,7 +867,6 @@ namespace Vim25Api {
 
     [System.Xml.Serialization.XmlRootAttribute("QueryConfiguredModuleOptionStringResponse", Namespace="urn:vim25")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class QueryConfiguredModuleOptionStringResponse {
         private string returnvalField;
 
@@ -938,7 +883,6 @@ namespace Vim25Api {
 
     [System.Xml.Serialization.XmlRootAttribute("QueryConnectionInfoResponse", Namespace="urn:vim25")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class QueryConnectionInfoResponse {
         private HostConnectInfo returnvalField;
 
@@ -955,7 +899,6 @@ namespace Vim25Api {
 
     [System.Xml.Serialization.XmlRootAttribute("QueryConnectionInfoViaSpecResponse", Namespace="urn:vim25")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class QueryConnectionInfoViaSpecResponse {
         private HostConnectInfo returnvalField;
 
@@ -972,7 +915,6 @@ namespace Vim25Api {
 
     [System.Xml.Serialization.XmlRootAttribute("QueryCryptoKeyStatusResponse", Namespace="urn:vim25")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class QueryCryptoKeyStatusResponse {
         private CryptoManagerKmipCryptoKeyStatus[] returnvalField;
 
@@ -989,7 +931,6 @@ namespace Vim25Api {
 
     [System.Xml.Serialization.XmlRootAttribute("queryDatacenterConfigOptionDescriptorResponse", Namespace="urn:vim25")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class queryDatacenterConfigOptionDescriptorResponse {
         private VirtualMachineConfigOptionDescriptor[] returnvalField;
 
@@ -1006,7 +947,6 @@ namespace Vim25Api {
 
     [System.Xml.Serialization.XmlRootAttribute("QueryDatastorePerformanceSummaryResponse", Namespace="urn:vim25")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class QueryDatastorePerformanceSummaryResponse {
         private StoragePerformanceSummary[] returnvalField;
 
@@ -1023,7 +963,6 @@ namespace Vim25Api {
 
     [System.Xml.Serialization.XmlRootAttribute("QueryDateTimeResponse", Namespace="urn:vim25")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class QueryDateTimeResponse {
         private System.DateTime returnvalField;
 
@@ -1040,7 +979,6 @@ namespace Vim25Api {
 
     [System.Xml.Serialization.XmlRootAttribute("QueryDescriptionsResponse", Namespace="urn:vim25")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class QueryDescriptionsResponse {
         private DiagnosticManagerLogDescriptor[] returnvalField;
 
@@ -1057,7 +995,6 @@ namespace Vim25Api {
 
     [System.Xml.Serialization.XmlRootAttribute("QueryDisksForVsanResponse", Namespace="urn:vim25")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class QueryDisksForVsanResponse {
         private VsanHostDiskResult[] returnvalField;
 
@@ -1074,7 +1011,6 @@ namespace Vim25Api {
 
     [System.Xml.Serialization.XmlRootAttribute("QueryDisksUsingFilterResponse", Namespace="urn:vim25")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class QueryDisksUsingFilterResponse {
         private VirtualDiskId[] returnvalField;
 
@@ -1091,7 +1027,6 @@ namespace Vim25Api {
 
     [System.Xml.Serialization.XmlRootAttribute("QueryDvsByUuidResponse", Namespace="urn:vim25")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class QueryDvsByUuidResponse {
         private ManagedObjectReference returnvalField;
 
@@ -1108,7 +1043,6 @@ namespace Vim25Api {
 
     [System.Xml.Serialization.XmlRootAttribute("QueryDvsCheckCompatibilityResponse", Namespace="urn:vim25")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class QueryDvsCheckCompatibilityResponse {
         private DistributedVirtualSwitchManagerCompatibilityResult[] returnvalField;
 
@@ -1125,7 +1059,6 @@ namespace Vim25Api {
 
     [System.Xml.Serialization.XmlRootAttribute("QueryDvsCompatibleHostSpecResponse", Namespace="urn:vim25")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class QueryDvsCompatibleHostSpecResponse {
         private DistributedVirtualSwitchHostProductSpec[] returnvalField;
 
@@ -1142,7 +1075,6 @@ namespace Vim25Api {
 
     [System.Xml.Serialization.XmlRootAttribute("QueryDvsConfigTargetResponse", Namespace="urn:vim25")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class QueryDvsConfigTargetResponse {
         private DVSManagerDvsConfigTarget returnvalField;
 
@@ -1159,7 +1091,6 @@ namespace Vim25Api {
 
     [System.Xml.Serialization.XmlRootAttribute("QueryDvsFeatureCapabilityResponse", Namespace="urn:vim25")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class QueryDvsFeatureCapabilityResponse {
         private DVSFeatureCapability returnvalField;
 

@@ -8,7 +8,6 @@ namespace Vim25Api {
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
     [Serializable()]
     [XmlRoot(Namespace = "urn:vim25")]
-    [XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class HasPrivilegeOnEntitiesResponse {
         
         /// <remarks/>
@@ -20,7 +19,6 @@ namespace Vim25Api {
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
     [Serializable()]
     [XmlRoot(Namespace = "urn:vim25")]
-    [XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class HasPrivilegeOnEntityResponse {
         
         /// <remarks/>
@@ -32,7 +30,6 @@ namespace Vim25Api {
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
     [Serializable()]
     [XmlRoot(Namespace = "urn:vim25")]
-    [XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class HasProviderResponse {
         
         /// <remarks/>
@@ -44,7 +41,6 @@ namespace Vim25Api {
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
     [Serializable()]
     [XmlRoot(Namespace = "urn:vim25")]
-    [XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class HasUserPrivilegeOnEntitiesResponse {
         
         /// <remarks/>
@@ -56,7 +52,6 @@ namespace Vim25Api {
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
     [Serializable()]
     [XmlRoot(Namespace = "urn:vim25")]
-    [XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class HostCloneVStorageObject_TaskResponse {
         
         /// <remarks/>
@@ -68,7 +63,6 @@ namespace Vim25Api {
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
     [Serializable()]
     [XmlRoot(Namespace = "urn:vim25")]
-    [XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class HostCreateDisk_TaskResponse {
         
         /// <remarks/>
@@ -80,7 +74,6 @@ namespace Vim25Api {
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
     [Serializable()]
     [XmlRoot(Namespace = "urn:vim25")]
-    [XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class HostDeleteVStorageObject_TaskResponse {
         
         /// <remarks/>
@@ -92,7 +85,6 @@ namespace Vim25Api {
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
     [Serializable()]
     [XmlRoot(Namespace = "urn:vim25")]
-    [XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class HostExtendDisk_TaskResponse {
         
         /// <remarks/>
@@ -104,7 +96,6 @@ namespace Vim25Api {
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
     [Serializable()]
     [XmlRoot(Namespace = "urn:vim25")]
-    [XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class HostGetVFlashModuleDefaultConfigResponse {
         
         /// <remarks/>
@@ -116,7 +107,6 @@ namespace Vim25Api {
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
     [Serializable()]
     [XmlRoot(Namespace = "urn:vim25")]
-    [XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class HostImageConfigGetAcceptanceResponse {
         
         /// <remarks/>
@@ -128,7 +118,6 @@ namespace Vim25Api {
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
     [Serializable()]
     [XmlRoot(Namespace = "urn:vim25")]
-    [XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class HostImageConfigGetProfileResponse {
         
         /// <remarks/>
@@ -140,7 +129,6 @@ namespace Vim25Api {
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
     [Serializable()]
     [XmlRoot(Namespace = "urn:vim25")]
-    [XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class HostInflateDisk_TaskResponse {
         
         /// <remarks/>
@@ -152,7 +140,6 @@ namespace Vim25Api {
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
     [Serializable()]
     [XmlRoot(Namespace = "urn:vim25")]
-    [XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class HostListVStorageObjectResponse {
         
         /// <remarks/>
@@ -164,7 +151,6 @@ namespace Vim25Api {
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
     [Serializable()]
     [XmlRoot(Namespace = "urn:vim25")]
-    [XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class HostReconcileDatastoreInventory_TaskResponse {
         
         /// <remarks/>
@@ -176,7 +162,6 @@ namespace Vim25Api {
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
     [Serializable()]
     [XmlRoot(Namespace = "urn:vim25")]
-    [XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class HostRegisterDiskResponse {
         
         /// <remarks/>
@@ -188,7 +173,6 @@ namespace Vim25Api {
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
     [Serializable()]
     [XmlRoot(Namespace = "urn:vim25")]
-    [XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class HostRelocateVStorageObject_TaskResponse {
         
         /// <remarks/>
@@ -200,7 +184,6 @@ namespace Vim25Api {
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
     [Serializable()]
     [XmlRoot(Namespace = "urn:vim25")]
-    [XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class HostRetrieveVStorageInfrastructureObjectPolicyResponse {
         
         /// <remarks/>
@@ -212,7 +195,6 @@ namespace Vim25Api {
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
     [Serializable()]
     [XmlRoot(Namespace = "urn:vim25")]
-    [XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class HostRetrieveVStorageObjectMetadataResponse {
         
         /// <remarks/>
@@ -224,7 +206,6 @@ namespace Vim25Api {
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
     [Serializable()]
     [XmlRoot(Namespace = "urn:vim25")]
-    [XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class HostRetrieveVStorageObjectMetadataValueResponse {
         
         /// <remarks/>
@@ -236,7 +217,6 @@ namespace Vim25Api {
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
     [Serializable()]
     [XmlRoot(Namespace = "urn:vim25")]
-    [XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class HostRetrieveVStorageObjectResponse {
         
         /// <remarks/>
@@ -248,7 +228,6 @@ namespace Vim25Api {
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
     [Serializable()]
     [XmlRoot(Namespace = "urn:vim25")]
-    [XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class HostRetrieveVStorageObjectStateResponse {
         
         /// <remarks/>
@@ -260,7 +239,6 @@ namespace Vim25Api {
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
     [Serializable()]
     [XmlRoot(Namespace = "urn:vim25")]
-    [XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class HostSpecGetUpdatedHostsResponse {
         
         /// <remarks/>
@@ -272,7 +250,6 @@ namespace Vim25Api {
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
     [Serializable()]
     [XmlRoot(Namespace = "urn:vim25")]
-    [XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class HostUpdateVStorageObjectMetadata_TaskResponse {
         
         /// <remarks/>
@@ -284,7 +261,6 @@ namespace Vim25Api {
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
     [Serializable()]
     [XmlRoot(Namespace = "urn:vim25")]
-    [XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class HostVStorageObjectCreateDiskFromSnapshot_TaskResponse {
         
         /// <remarks/>
@@ -296,7 +272,6 @@ namespace Vim25Api {
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
     [Serializable()]
     [XmlRoot(Namespace = "urn:vim25")]
-    [XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class HostVStorageObjectCreateSnapshot_TaskResponse {
         
         /// <remarks/>
@@ -308,7 +283,6 @@ namespace Vim25Api {
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
     [Serializable()]
     [XmlRoot(Namespace = "urn:vim25")]
-    [XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class HostVStorageObjectDeleteSnapshot_TaskResponse {
         
         /// <remarks/>
@@ -320,7 +294,6 @@ namespace Vim25Api {
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
     [Serializable()]
     [XmlRoot(Namespace = "urn:vim25")]
-    [XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class HostVStorageObjectRetrieveSnapshotInfoResponse {
         
         /// <remarks/>
@@ -332,7 +305,6 @@ namespace Vim25Api {
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
     [Serializable()]
     [XmlRoot(Namespace = "urn:vim25")]
-    [XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class HostVStorageObjectRevert_TaskResponse {
         
         /// <remarks/>
@@ -344,7 +316,6 @@ namespace Vim25Api {
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
     [Serializable()]
     [XmlRoot(Namespace = "urn:vim25")]
-    [XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class HttpNfcLeaseGetManifestResponse {
         
         /// <remarks/>
@@ -356,7 +327,6 @@ namespace Vim25Api {
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
     [Serializable()]
     [XmlRoot(Namespace = "urn:vim25")]
-    [XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class HttpNfcLeasePullFromUrls_TaskResponse {
         
         /// <remarks/>
@@ -368,7 +338,6 @@ namespace Vim25Api {
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
     [Serializable()]
     [XmlRoot(Namespace = "urn:vim25")]
-    [XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class ImpersonateUserResponse {
         
         /// <remarks/>
@@ -380,7 +349,6 @@ namespace Vim25Api {
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
     [Serializable()]
     [XmlRoot(Namespace = "urn:vim25")]
-    [XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class ImportCertificateForCAM_TaskResponse {
         
         /// <remarks/>
@@ -392,7 +360,6 @@ namespace Vim25Api {
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
     [Serializable()]
     [XmlRoot(Namespace = "urn:vim25")]
-    [XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class ImportVAppResponse {
         
         /// <remarks/>
@@ -404,7 +371,6 @@ namespace Vim25Api {
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
     [Serializable()]
     [XmlRoot(Namespace = "urn:vim25")]
-    [XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class InflateDisk_TaskResponse {
         
         /// <remarks/>
@@ -416,7 +382,6 @@ namespace Vim25Api {
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
     [Serializable()]
     [XmlRoot(Namespace = "urn:vim25")]
-    [XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class InflateVirtualDisk_TaskResponse {
         
         /// <remarks/>
@@ -428,7 +393,6 @@ namespace Vim25Api {
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
     [Serializable()]
     [XmlRoot(Namespace = "urn:vim25")]
-    [XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class InitializeDisks_TaskResponse {
         
         /// <remarks/>
@@ -440,7 +404,6 @@ namespace Vim25Api {
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
     [Serializable()]
     [XmlRoot(Namespace = "urn:vim25")]
-    [XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class initiateFailover_TaskResponse {
         
         /// <remarks/>
@@ -452,7 +415,6 @@ namespace Vim25Api {
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
     [Serializable()]
     [XmlRoot(Namespace = "urn:vim25")]
-    [XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class InitiateFileTransferFromGuestResponse {
         
         /// <remarks/>
@@ -464,7 +426,6 @@ namespace Vim25Api {
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
     [Serializable()]
     [XmlRoot(Namespace = "urn:vim25")]
-    [XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class InitiateFileTransferToGuestResponse {
         
         /// <remarks/>
@@ -476,7 +437,6 @@ namespace Vim25Api {
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
     [Serializable()]
     [XmlRoot(Namespace = "urn:vim25")]
-    [XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class installDateResponse {
         
         /// <remarks/>
@@ -488,7 +448,6 @@ namespace Vim25Api {
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
     [Serializable()]
     [XmlRoot(Namespace = "urn:vim25")]
-    [XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class InstallHostPatchV2_TaskResponse {
         
         /// <remarks/>
@@ -500,7 +459,6 @@ namespace Vim25Api {
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
     [Serializable()]
     [XmlRoot(Namespace = "urn:vim25")]
-    [XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class InstallHostPatch_TaskResponse {
         
         /// <remarks/>
@@ -512,7 +470,6 @@ namespace Vim25Api {
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
     [Serializable()]
     [XmlRoot(Namespace = "urn:vim25")]
-    [XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class InstallIoFilter_TaskResponse {
         
         /// <remarks/>
@@ -524,7 +481,6 @@ namespace Vim25Api {
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
     [Serializable()]
     [XmlRoot(Namespace = "urn:vim25")]
-    [XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class InstantClone_TaskResponse {
         
         /// <remarks/>
@@ -536,7 +492,6 @@ namespace Vim25Api {
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
     [Serializable()]
     [XmlRoot(Namespace = "urn:vim25")]
-    [XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class IsKmsClusterActiveResponse {
         
         /// <remarks/>
@@ -548,7 +503,6 @@ namespace Vim25Api {
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
     [Serializable()]
     [XmlRoot(Namespace = "urn:vim25")]
-    [XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class IsSharedGraphicsActiveResponse {
         
         /// <remarks/>
@@ -560,7 +514,6 @@ namespace Vim25Api {
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
     [Serializable()]
     [XmlRoot(Namespace = "urn:vim25")]
-    [XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class JoinDomainWithCAM_TaskResponse {
         
         /// <remarks/>
@@ -572,7 +525,6 @@ namespace Vim25Api {
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
     [Serializable()]
     [XmlRoot(Namespace = "urn:vim25")]
-    [XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class JoinDomain_TaskResponse {
         
         /// <remarks/>
@@ -584,7 +536,6 @@ namespace Vim25Api {
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
     [Serializable()]
     [XmlRoot(Namespace = "urn:vim25")]
-    [XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class LeaveCurrentDomain_TaskResponse {
         
         /// <remarks/>
@@ -596,7 +547,6 @@ namespace Vim25Api {
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
     [Serializable()]
     [XmlRoot(Namespace = "urn:vim25")]
-    [XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class ListCACertificateRevocationListsResponse {
         
         /// <remarks/>
@@ -608,7 +558,6 @@ namespace Vim25Api {
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
     [Serializable()]
     [XmlRoot(Namespace = "urn:vim25")]
-    [XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class ListCACertificatesResponse {
         
         /// <remarks/>
@@ -620,7 +569,6 @@ namespace Vim25Api {
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
     [Serializable()]
     [XmlRoot(Namespace = "urn:vim25")]
-    [XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class ListFilesInGuestResponse {
         
         /// <remarks/>
@@ -632,7 +580,6 @@ namespace Vim25Api {
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
     [Serializable()]
     [XmlRoot(Namespace = "urn:vim25")]
-    [XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class ListGuestAliasesResponse {
         
         /// <remarks/>
@@ -644,7 +591,6 @@ namespace Vim25Api {
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
     [Serializable()]
     [XmlRoot(Namespace = "urn:vim25")]
-    [XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class ListGuestMappedAliasesResponse {
         
         /// <remarks/>
@@ -656,7 +602,6 @@ namespace Vim25Api {
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
     [Serializable()]
     [XmlRoot(Namespace = "urn:vim25")]
-    [XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class ListKeysResponse {
         
         /// <remarks/>
@@ -668,7 +613,6 @@ namespace Vim25Api {
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
     [Serializable()]
     [XmlRoot(Namespace = "urn:vim25")]
-    [XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class ListKmipServersResponse {
         
         /// <remarks/>
@@ -680,7 +624,6 @@ namespace Vim25Api {
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
     [Serializable()]
     [XmlRoot(Namespace = "urn:vim25")]
-    [XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class ListKmsClustersResponse {
         
         /// <remarks/>
@@ -692,7 +635,6 @@ namespace Vim25Api {
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
     [Serializable()]
     [XmlRoot(Namespace = "urn:vim25")]
-    [XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class ListProcessesInGuestResponse {
         
         /// <remarks/>
@@ -704,7 +646,6 @@ namespace Vim25Api {
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
     [Serializable()]
     [XmlRoot(Namespace = "urn:vim25")]
-    [XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class ListRegistryKeysInGuestResponse {
         
         /// <remarks/>
@@ -716,7 +657,6 @@ namespace Vim25Api {
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
     [Serializable()]
     [XmlRoot(Namespace = "urn:vim25")]
-    [XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class ListRegistryValuesInGuestResponse {
         
         /// <remarks/>
@@ -728,7 +668,6 @@ namespace Vim25Api {
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
     [Serializable()]
     [XmlRoot(Namespace = "urn:vim25")]
-    [XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class ListSmartCardTrustAnchorsResponse {
         
         /// <remarks/>
@@ -740,7 +679,6 @@ namespace Vim25Api {
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
     [Serializable()]
     [XmlRoot(Namespace = "urn:vim25")]
-    [XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class ListTagsAttachedToVStorageObjectResponse {
         
         /// <remarks/>
@@ -752,7 +690,6 @@ namespace Vim25Api {
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
     [Serializable()]
     [XmlRoot(Namespace = "urn:vim25")]
-    [XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class ListVStorageObjectResponse {
         
         /// <remarks/>
@@ -764,7 +701,6 @@ namespace Vim25Api {
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
     [Serializable()]
     [XmlRoot(Namespace = "urn:vim25")]
-    [XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class ListVStorageObjectsAttachedToTagResponse {
         
         /// <remarks/>
@@ -776,7 +712,6 @@ namespace Vim25Api {
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
     [Serializable()]
     [XmlRoot(Namespace = "urn:vim25")]
-    [XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class LoginBySSPIResponse {
         
         /// <remarks/>
@@ -788,7 +723,6 @@ namespace Vim25Api {
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
     [Serializable()]
     [XmlRoot(Namespace = "urn:vim25")]
-    [XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class LoginByTokenResponse {
         
         /// <remarks/>
@@ -800,7 +734,6 @@ namespace Vim25Api {
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
     [Serializable()]
     [XmlRoot(Namespace = "urn:vim25")]
-    [XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class LoginExtensionByCertificateResponse {
         
         /// <remarks/>
@@ -812,7 +745,6 @@ namespace Vim25Api {
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
     [Serializable()]
     [XmlRoot(Namespace = "urn:vim25")]
-    [XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class LoginExtensionBySubjectNameResponse {
         
         /// <remarks/>
@@ -824,7 +756,6 @@ namespace Vim25Api {
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
     [Serializable()]
     [XmlRoot(Namespace = "urn:vim25")]
-    [XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class LoginResponse {
         
         /// <remarks/>

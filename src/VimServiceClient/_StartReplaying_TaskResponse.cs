@@ -2,7 +2,6 @@ namespace Vim25Api {
     using System.Xml.Serialization;
     
     
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute("StartReplaying_TaskResponse", Namespace="urn:vim25", IsNullable=false)]
     [System.SerializableAttribute()]
     public class StartReplaying_TaskResponse {

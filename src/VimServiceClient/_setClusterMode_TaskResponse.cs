@@ -3,7 +3,6 @@ namespace Vim25Api {
     
     
     [System.Xml.Serialization.XmlRootAttribute("setClusterMode_TaskResponse", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.SerializableAttribute()]
     public class setClusterMode_TaskResponse {
         [System.Xml.Serialization.XmlElementAttribute("returnval")]

@@ -4,7 +4,7 @@ namespace Vim25Api
     [System.Xml.Serialization.XmlType(Namespace = "urn:vim25")]
     public class GuestWindowsFileAttributes : GuestFileAttributes
     {
-        [System.Xml.Serialization.XmlElementAttribute(ElementName = "hidden", IsNullable = false)]
+        [System.Xml.Serialization.XmlElementAttribute(ElementName = "hidden")]
         public System.Nullable<bool> hidden { get; set; }
 
         public bool ShouldSerializehidden()
@@ -12,7 +12,7 @@ namespace Vim25Api
             return hidden != null;
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(ElementName = "readOnly", IsNullable = false)]
+        [System.Xml.Serialization.XmlElementAttribute(ElementName = "readOnly")]
         public System.Nullable<bool> readOnly { get; set; }
 
         public bool ShouldSerializereadOnly()
@@ -20,7 +20,7 @@ namespace Vim25Api
             return readOnly != null;
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(ElementName = "createTime", IsNullable = false)]
+        [System.Xml.Serialization.XmlElementAttribute(ElementName = "createTime")]
         public System.Nullable<System.DateTime> createTime { get; set; }
 
         public bool ShouldSerializecreateTime()

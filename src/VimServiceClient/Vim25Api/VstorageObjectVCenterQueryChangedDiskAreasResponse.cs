@@ -4,7 +4,6 @@ namespace Vim25Api
     using System.Xml.Serialization;
 
     [Serializable()]
-    [XmlSerializerAssembly(AssemblyName="VimServiceClient.XmlSerializers")]
     [XmlRoot("VstorageObjectVCenterQueryChangedDiskAreasResponse", Namespace="urn:vim25")]
     public class VstorageObjectVCenterQueryChangedDiskAreasResponse
     {

@@ -2,7 +2,6 @@ namespace Vim25Api
 {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("DisableClusteredVmdkSupport", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class DisableClusteredVmdkSupport : DisableClusteredVmdkSupportRequestType {
         
         public DisableClusteredVmdkSupport() {
@@ -11,7 +10,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("DisableEvcMode_Task", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class DisableEvcMode_Task : DisableEvcModeRequestType {
         
         public DisableEvcMode_Task() {
@@ -20,7 +18,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("DisableFeature", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class DisableFeature : DisableFeatureRequestType {
         
         public DisableFeature() {
@@ -29,7 +26,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("DisableHyperThreading", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class DisableHyperThreading : DisableHyperThreadingRequestType {
         
         public DisableHyperThreading() {
@@ -38,7 +34,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("DisableMethods", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class DisableMethods : DisableMethodsRequestType {
         
         public DisableMethods() {
@@ -47,7 +42,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("DisableMultipathPath", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class DisableMultipathPath : DisableMultipathPathRequestType {
         
         public DisableMultipathPath() {
@@ -56,7 +50,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("DisableRuleset", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class DisableRuleset : DisableRulesetRequestType {
         
         public DisableRuleset() {
@@ -65,7 +58,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("DisableSecondaryVM_Task", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class DisableSecondaryVM_Task : DisableSecondaryVMRequestType {
         
         public DisableSecondaryVM_Task() {
@@ -74,7 +66,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("DisableSmartCardAuthentication", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class DisableSmartCardAuthentication : DisableSmartCardAuthenticationRequestType {
         
         public DisableSmartCardAuthentication() {
@@ -83,7 +74,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("DisconnectHost_Task", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class DisconnectHost_Task : DisconnectHostRequestType {
         
         public DisconnectHost_Task() {
@@ -92,7 +82,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("DisconnectNvmeController", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class DisconnectNvmeController : DisconnectNvmeControllerRequestType {
         
         public DisconnectNvmeController() {
@@ -101,7 +90,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("DiscoverFcoeHbas", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class DiscoverFcoeHbas : DiscoverFcoeHbasRequestType {
         
         public DiscoverFcoeHbas() {
@@ -110,7 +98,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("DiscoverNvmeControllers", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class DiscoverNvmeControllers : DiscoverNvmeControllersRequestType {
         
         public DiscoverNvmeControllers() {
@@ -119,7 +106,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("DissociateProfile", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class DissociateProfile : DissociateProfileRequestType {
         
         public DissociateProfile() {
@@ -128,7 +114,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("DoesCustomizationSpecExist", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class DoesCustomizationSpecExist : DoesCustomizationSpecExistRequestType {
         
         public DoesCustomizationSpecExist() {
@@ -137,7 +122,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("DownloadDescriptionTree", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class DownloadDescriptionTree : DownloadDescriptionTreeRequestType {
         
         public DownloadDescriptionTree() {
@@ -146,7 +130,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("DuplicateCustomizationSpec", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class DuplicateCustomizationSpec : DuplicateCustomizationSpecRequestType {
         
         public DuplicateCustomizationSpec() {
@@ -155,7 +138,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("DVPortgroupRollback_Task", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class DVPortgroupRollback_Task : DVPortgroupRollbackRequestType {
         
         public DVPortgroupRollback_Task() {
@@ -164,7 +146,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("DVSManagerExportEntity_Task", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class DVSManagerExportEntity_Task : DVSManagerExportEntityRequestType {
         
         public DVSManagerExportEntity_Task() {
@@ -173,7 +154,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("DVSManagerImportEntity_Task", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class DVSManagerImportEntity_Task : DVSManagerImportEntityRequestType {
         
         public DVSManagerImportEntity_Task() {
@@ -182,7 +162,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("DVSManagerLookupDvPortGroup", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class DVSManagerLookupDvPortGroup : DVSManagerLookupDvPortGroupRequestType {
         
         public DVSManagerLookupDvPortGroup() {
@@ -191,7 +170,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("DvsReconfigureVmVnicNetworkResourcePool_Task", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class DvsReconfigureVmVnicNetworkResourcePool_Task : DvsReconfigureVmVnicNetworkResourcePoolRequestType {
         
         public DvsReconfigureVmVnicNetworkResourcePool_Task() {
@@ -200,7 +178,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("DVSRollback_Task", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class DVSRollback_Task : DVSRollbackRequestType {
         
         public DVSRollback_Task() {
@@ -209,7 +186,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("EagerZeroVirtualDisk_Task", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class EagerZeroVirtualDisk_Task : EagerZeroVirtualDiskRequestType {
         
         public EagerZeroVirtualDisk_Task() {
@@ -218,7 +194,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("EnableAlarm", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class EnableAlarm : EnableAlarmRequestType {
         
         public EnableAlarm() {
@@ -227,7 +202,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("EnableAlarmActions", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class EnableAlarmActions : EnableAlarmActionsRequestType {
         
         public EnableAlarmActions() {
@@ -236,7 +210,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("EnableClusteredVmdkSupport", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class EnableClusteredVmdkSupport : EnableClusteredVmdkSupportRequestType {
         
         public EnableClusteredVmdkSupport() {
@@ -245,7 +218,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("EnableCrypto", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class EnableCrypto : EnableCryptoRequestType {
         
         public EnableCrypto() {
@@ -254,7 +226,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("EnableFeature", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class EnableFeature : EnableFeatureRequestType {
         
         public EnableFeature() {
@@ -263,7 +234,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("EnableHyperThreading", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class EnableHyperThreading : EnableHyperThreadingRequestType {
         
         public EnableHyperThreading() {
@@ -272,7 +242,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("EnableMethods", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class EnableMethods : EnableMethodsRequestType {
         
         public EnableMethods() {
@@ -281,7 +250,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("EnableMultipathPath", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class EnableMultipathPath : EnableMultipathPathRequestType {
         
         public EnableMultipathPath() {
@@ -290,7 +258,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("EnableNetworkResourceManagement", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class EnableNetworkResourceManagement : EnableNetworkResourceManagementRequestType {
         
         public EnableNetworkResourceManagement() {
@@ -299,7 +266,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("EnableRuleset", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class EnableRuleset : EnableRulesetRequestType {
         
         public EnableRuleset() {
@@ -308,7 +274,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("EnableSecondaryVM_Task", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class EnableSecondaryVM_Task : EnableSecondaryVMRequestType {
         
         public EnableSecondaryVM_Task() {
@@ -317,7 +282,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("EnableSmartCardAuthentication", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class EnableSmartCardAuthentication : EnableSmartCardAuthenticationRequestType {
         
         public EnableSmartCardAuthentication() {
@@ -326,7 +290,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("EnterLockdownMode", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class EnterLockdownMode : EnterLockdownModeRequestType {
         
         public EnterLockdownMode() {
@@ -335,7 +298,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("EnterMaintenanceMode_Task", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class EnterMaintenanceMode_Task : EnterMaintenanceModeRequestType {
         
         public EnterMaintenanceMode_Task() {
@@ -344,7 +306,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("EstimateDatabaseSize", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class EstimateDatabaseSize : EstimateDatabaseSizeRequestType {
         
         public EstimateDatabaseSize() {
@@ -353,7 +314,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("EstimateStorageForConsolidateSnapshots_Task", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class EstimateStorageForConsolidateSnapshots_Task : EstimateStorageForConsolidateSnapshotsRequestType {
         
         public EstimateStorageForConsolidateSnapshots_Task() {
@@ -362,7 +322,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("EsxAgentHostManagerUpdateConfig", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class EsxAgentHostManagerUpdateConfig : EsxAgentHostManagerUpdateConfigRequestType {
         
         public EsxAgentHostManagerUpdateConfig() {
@@ -371,7 +330,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("EvacuateVsanNode_Task", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class EvacuateVsanNode_Task : EvacuateVsanNodeRequestType {
         
         public EvacuateVsanNode_Task() {
@@ -380,7 +338,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("EvcManager", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class EvcManager : EvcManagerRequestType {
         
         public EvcManager() {
@@ -389,7 +346,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("ExecuteHostProfile", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class ExecuteHostProfile : ExecuteHostProfileRequestType {
         
         public ExecuteHostProfile() {
@@ -398,7 +354,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("ExecuteSimpleCommand", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class ExecuteSimpleCommand : ExecuteSimpleCommandRequestType {
         
         public ExecuteSimpleCommand() {
@@ -407,7 +362,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("ExitLockdownMode", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class ExitLockdownMode : ExitLockdownModeRequestType {
         
         public ExitLockdownMode() {
@@ -416,7 +370,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("ExitMaintenanceMode_Task", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class ExitMaintenanceMode_Task : ExitMaintenanceModeRequestType {
         
         public ExitMaintenanceMode_Task() {
@@ -425,7 +378,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("ExpandVmfsDatastore", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class ExpandVmfsDatastore : ExpandVmfsDatastoreRequestType {
         
         public ExpandVmfsDatastore() {
@@ -434,7 +386,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("ExpandVmfsExtent", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class ExpandVmfsExtent : ExpandVmfsExtentRequestType {
         
         public ExpandVmfsExtent() {
@@ -443,7 +394,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("ExportAnswerFile_Task", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class ExportAnswerFile_Task : ExportAnswerFileRequestType {
         
         public ExportAnswerFile_Task() {
@@ -452,7 +402,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("ExportProfile", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class ExportProfile : ExportProfileRequestType {
         
         public ExportProfile() {
@@ -461,7 +410,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("ExportSnapshot", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class ExportSnapshot : ExportSnapshotRequestType {
         
         public ExportSnapshot() {
@@ -470,7 +418,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("ExportVApp", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class ExportVApp : ExportVAppRequestType {
         
         public ExportVApp() {
@@ -479,7 +426,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("ExportVm", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class ExportVm : ExportVmRequestType {
         
         public ExportVm() {
@@ -488,7 +434,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("ExtendDisk_Task", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class ExtendDisk_Task : ExtendDiskRequestType {
         
         public ExtendDisk_Task() {
@@ -497,7 +442,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("ExtendHCI_Task", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class ExtendHCI_Task : ExtendHCIRequestType {
         
         public ExtendHCI_Task() {
@@ -506,7 +450,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("ExtendVffs", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class ExtendVffs : ExtendVffsRequestType {
         
         public ExtendVffs() {
@@ -515,7 +458,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("ExtendVirtualDisk_Task", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class ExtendVirtualDisk_Task : ExtendVirtualDiskRequestType {
         
         public ExtendVirtualDisk_Task() {
@@ -524,7 +466,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("ExtendVmfsDatastore", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class ExtendVmfsDatastore : ExtendVmfsDatastoreRequestType {
         
         public ExtendVmfsDatastore() {
@@ -533,7 +474,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("ExtractOvfEnvironment", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class ExtractOvfEnvironment : ExtractOvfEnvironmentRequestType {
         
         public ExtractOvfEnvironment() {
@@ -542,7 +482,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("FetchDVPortKeys", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class FetchDVPortKeys : FetchDVPortKeysRequestType {
         
         public FetchDVPortKeys() {
@@ -551,7 +490,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("FetchDVPorts", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class FetchDVPorts : FetchDVPortsRequestType {
         
         public FetchDVPorts() {
@@ -560,7 +498,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("fetchSoftwarePackages", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class fetchSoftwarePackages : fetchSoftwarePackagesRequestType {
         
         public fetchSoftwarePackages() {
@@ -569,7 +506,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("FetchSystemEventLog", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class FetchSystemEventLog : FetchSystemEventLogRequestType {
         
         public FetchSystemEventLog() {
@@ -578,7 +514,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("FetchUserPrivilegeOnEntities", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class FetchUserPrivilegeOnEntities : FetchUserPrivilegeOnEntitiesRequestType {
         
         public FetchUserPrivilegeOnEntities() {
@@ -587,7 +522,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("FindAllByDnsName", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class FindAllByDnsName : FindAllByDnsNameRequestType {
         
         public FindAllByDnsName() {
@@ -596,7 +530,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("FindAllByIp", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class FindAllByIp : FindAllByIpRequestType {
         
         public FindAllByIp() {
@@ -605,7 +538,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("FindAllByUuid", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class FindAllByUuid : FindAllByUuidRequestType {
         
         public FindAllByUuid() {
@@ -614,7 +546,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("FindAssociatedProfile", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class FindAssociatedProfile : FindAssociatedProfileRequestType {
         
         public FindAssociatedProfile() {
@@ -623,7 +554,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("FindByDatastorePath", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class FindByDatastorePath : FindByDatastorePathRequestType {
         
         public FindByDatastorePath() {
@@ -632,7 +562,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("FindByDnsName", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class FindByDnsName : FindByDnsNameRequestType {
         
         public FindByDnsName() {
@@ -641,7 +570,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("FindByInventoryPath", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class FindByInventoryPath : FindByInventoryPathRequestType {
         
         public FindByInventoryPath() {
@@ -650,7 +578,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("FindByIp", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class FindByIp : FindByIpRequestType {
         
         public FindByIp() {
@@ -659,7 +586,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("FindByUuid", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class FindByUuid : FindByUuidRequestType {
         
         public FindByUuid() {
@@ -668,7 +594,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("FindChild", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class FindChild : FindChildRequestType {
         
         public FindChild() {
@@ -677,7 +602,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("FindExtension", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class FindExtension : FindExtensionRequestType {
         
         public FindExtension() {
@@ -686,7 +610,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("FindRulesForVm", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class FindRulesForVm : FindRulesForVmRequestType {
         
         public FindRulesForVm() {
@@ -695,7 +618,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("FormatVffs", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class FormatVffs : FormatVffsRequestType {
         
         public FormatVffs() {
@@ -704,7 +626,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("FormatVmfs", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class FormatVmfs : FormatVmfsRequestType {
         
         public FormatVmfs() {
@@ -713,7 +634,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("GenerateCertificateSigningRequest", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class GenerateCertificateSigningRequest : GenerateCertificateSigningRequestRequestType {
         
         public GenerateCertificateSigningRequest() {
@@ -722,7 +642,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("GenerateCertificateSigningRequestByDn", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class GenerateCertificateSigningRequestByDn : GenerateCertificateSigningRequestByDnRequestType {
         
         public GenerateCertificateSigningRequestByDn() {
@@ -731,7 +650,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("GenerateClientCsr", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class GenerateClientCsr : GenerateClientCsrRequestType {
         
         public GenerateClientCsr() {
@@ -740,7 +658,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("GenerateConfigTaskList", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class GenerateConfigTaskList : GenerateConfigTaskListRequestType {
         
         public GenerateConfigTaskList() {
@@ -749,7 +666,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("GenerateHostConfigTaskSpec_Task", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class GenerateHostConfigTaskSpec_Task : GenerateHostConfigTaskSpecRequestType {
         
         public GenerateHostConfigTaskSpec_Task() {
@@ -758,7 +674,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("GenerateHostProfileTaskList_Task", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class GenerateHostProfileTaskList_Task : GenerateHostProfileTaskListRequestType {
         
         public GenerateHostProfileTaskList_Task() {
@@ -767,7 +682,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("GenerateKey", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class GenerateKey : GenerateKeyRequestType {
         
         public GenerateKey() {
@@ -776,7 +690,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("GenerateLogBundles_Task", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class GenerateLogBundles_Task : GenerateLogBundlesRequestType {
         
         public GenerateLogBundles_Task() {
@@ -785,7 +698,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("GenerateSelfSignedClientCert", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class GenerateSelfSignedClientCert : GenerateSelfSignedClientCertRequestType {
         
         public GenerateSelfSignedClientCert() {
@@ -794,7 +706,6 @@ namespace Vim25Api
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("GetAlarm", Namespace="urn:vim25", IsNullable=false)]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute("VimServiceClient.XmlSerializers")]
     public class GetAlarm : GetAlarmRequestType {
         
         public GetAlarm() {

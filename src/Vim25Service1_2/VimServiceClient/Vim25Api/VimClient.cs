@@ -3,7 +3,6 @@ namespace Vim25Api
     using System;
     using System.Xml.Serialization;
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
     [System.SerializableAttribute()]
     public class RemoveScheduledTask : RemoveScheduledTaskRequestType {
@@ -11,7 +10,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
     [System.SerializableAttribute()]
     public class RemoveServiceConsoleVirtualNic : RemoveServiceConsoleVirtualNicRequestType {
@@ -19,7 +17,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
     [System.SerializableAttribute()]
     public class RemoveSmartCardTrustAnchor : RemoveSmartCardTrustAnchorRequestType {
@@ -27,7 +24,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
     [System.SerializableAttribute()]
     public class RemoveSmartCardTrustAnchorByFingerprint : RemoveSmartCardTrustAnchorByFingerprintRequestType {
@@ -35,7 +31,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
     [System.SerializableAttribute()]
     public class RemoveSnapshot_Task : RemoveSnapshotRequestType {
@@ -43,7 +38,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
     [System.SerializableAttribute()]
     public class RemoveUser : RemoveUserRequestType {
@@ -51,7 +45,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
     [System.SerializableAttribute()]
     public class RemoveVirtualNic : RemoveVirtualNicRequestType {
@@ -59,7 +52,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
     [System.SerializableAttribute()]
     public class RemoveVirtualSwitch : RemoveVirtualSwitchRequestType {
@@ -67,7 +59,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
     [System.SerializableAttribute()]
     public class RenameCustomFieldDef : RenameCustomFieldDefRequestType {
@@ -75,7 +66,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
     [System.SerializableAttribute()]
     public class RenameCustomizationSpec : RenameCustomizationSpecRequestType {
@@ -83,7 +73,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
     [System.SerializableAttribute()]
     public class RenameDatastore : RenameDatastoreRequestType {
@@ -91,7 +80,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
     [System.SerializableAttribute()]
     public class RenameSnapshot : RenameSnapshotRequestType {
@@ -99,7 +87,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
     [System.SerializableAttribute()]
     public class RenameVStorageObject : RenameVStorageObjectRequestType {
@@ -107,7 +94,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
     [System.SerializableAttribute()]
     public class Rename_Task : RenameRequestType {
@@ -115,7 +101,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
     [System.SerializableAttribute()]
     public class ReplaceCACertificatesAndCRLs : ReplaceCACertificatesAndCRLsRequestType {
@@ -123,7 +108,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
     [System.SerializableAttribute()]
     public class ReplaceSmartCardTrustAnchors : ReplaceSmartCardTrustAnchorsRequestType {
@@ -131,7 +115,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
     [System.SerializableAttribute()]
     public class RescanAllHba : RescanAllHbaRequestType {
@@ -139,7 +122,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
     [System.SerializableAttribute()]
     public class RescanHba : RescanHbaRequestType {
@@ -147,7 +129,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
     [System.SerializableAttribute()]
     public class RescanVffs : RescanVffsRequestType {
@@ -155,7 +136,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
     [System.SerializableAttribute()]
     public class RescanVmfs : RescanVmfsRequestType {
@@ -163,7 +143,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
     [System.SerializableAttribute()]
     public class ResetCollector : ResetCollectorRequestType {
@@ -171,7 +150,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
     [System.SerializableAttribute()]
     public class ResetCounterLevelMapping : ResetCounterLevelMappingRequestType {
@@ -179,7 +157,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
     [System.SerializableAttribute()]
     public class ResetEntityPermissions : ResetEntityPermissionsRequestType {
@@ -187,7 +164,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
     [System.SerializableAttribute()]
     public class ResetFirmwareToFactoryDefaults : ResetFirmwareToFactoryDefaultsRequestType {
@@ -195,7 +171,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
     [System.SerializableAttribute()]
     public class ResetGuestInformation : ResetGuestInformationRequestType {
@@ -203,7 +178,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
     [System.SerializableAttribute()]
     public class ResetListView : ResetListViewRequestType {
@@ -211,7 +185,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
     [System.SerializableAttribute()]
     public class ResetListViewFromView : ResetListViewFromViewRequestType {
@@ -219,7 +192,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
     [System.SerializableAttribute()]
     public class ResetSystemHealthInfo : ResetSystemHealthInfoRequestType {
@@ -227,7 +199,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
     [System.SerializableAttribute()]
     public class ResetVM_Task : ResetVMRequestType {
@@ -235,7 +206,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
     [System.SerializableAttribute()]
     public class ResignatureUnresolvedVmfsVolume_Task : ResignatureUnresolvedVmfsVolumeRequestType {
@@ -243,7 +213,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
     [System.SerializableAttribute()]
     public class ResolveInstallationErrorsOnCluster_Task : ResolveInstallationErrorsOnClusterRequestType {
@@ -251,7 +220,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
     [System.SerializableAttribute()]
     public class ResolveInstallationErrorsOnHost_Task : ResolveInstallationErrorsOnHostRequestType {
@@ -259,7 +227,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
     [System.SerializableAttribute()]
     public class ResolveMultipleUnresolvedVmfsVolumes : ResolveMultipleUnresolvedVmfsVolumesRequestType {
@@ -267,7 +234,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
     [System.SerializableAttribute()]
     public class ResolveMultipleUnresolvedVmfsVolumesEx_Task : ResolveMultipleUnresolvedVmfsVolumesExRequestType {
@@ -275,7 +241,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
     [System.SerializableAttribute()]
     public class RestartService : RestartServiceRequestType {
@@ -283,7 +248,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
     [System.SerializableAttribute()]
     public class RestartServiceConsoleVirtualNic : RestartServiceConsoleVirtualNicRequestType {
@@ -291,7 +255,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
     [System.SerializableAttribute()]
     public class RestoreFirmwareConfiguration : RestoreFirmwareConfigurationRequestType {
@@ -299,7 +262,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
     [System.SerializableAttribute()]
     public class RetrieveAllPermissions : RetrieveAllPermissionsRequestType {
@@ -307,7 +269,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
     [System.SerializableAttribute()]
     public class RetrieveAnswerFile : RetrieveAnswerFileRequestType {
@@ -315,7 +276,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
     [System.SerializableAttribute()]
     public class RetrieveAnswerFileForProfile : RetrieveAnswerFileForProfileRequestType {
@@ -323,7 +283,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
     [System.SerializableAttribute()]
     public class RetrieveArgumentDescription : RetrieveArgumentDescriptionRequestType {
@@ -331,7 +290,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
     [System.SerializableAttribute()]
     public class RetrieveClientCert : RetrieveClientCertRequestType {
@@ -339,7 +297,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
     [System.SerializableAttribute()]
     public class RetrieveClientCsr : RetrieveClientCsrRequestType {
@@ -347,7 +304,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
     [System.SerializableAttribute()]
     public class RetrieveDasAdvancedRuntimeInfo : RetrieveDasAdvancedRuntimeInfoRequestType {
@@ -355,7 +311,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
     [System.SerializableAttribute()]
     public class RetrieveDescription : RetrieveDescriptionRequestType {
@@ -363,7 +318,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
     [System.SerializableAttribute()]
     public class RetrieveDiskPartitionInfo : RetrieveDiskPartitionInfoRequestType {
@@ -371,7 +325,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
     [System.SerializableAttribute()]
     public class RetrieveDynamicPassthroughInfo : RetrieveDynamicPassthroughInfoRequestType {
@@ -379,7 +332,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
     [System.SerializableAttribute()]
     public class RetrieveEntityPermissions : RetrieveEntityPermissionsRequestType {
@@ -387,7 +339,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
     [System.SerializableAttribute()]
     public class RetrieveEntityScheduledTask : RetrieveEntityScheduledTaskRequestType {
@@ -395,7 +346,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
     [System.SerializableAttribute()]
     public class RetrieveFreeEpcMemory : RetrieveFreeEpcMemoryRequestType {
@@ -403,7 +353,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
     [System.SerializableAttribute()]
     public class RetrieveHardwareUptime : RetrieveHardwareUptimeRequestType {
@@ -411,7 +360,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
     [System.SerializableAttribute()]
     public class RetrieveHostAccessControlEntries : RetrieveHostAccessControlEntriesRequestType {
@@ -419,7 +367,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
     [System.SerializableAttribute()]
     public class RetrieveHostCustomizations : RetrieveHostCustomizationsRequestType {
@@ -427,7 +374,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
     [System.SerializableAttribute()]
     public class RetrieveHostCustomizationsForProfile : RetrieveHostCustomizationsForProfileRequestType {
@@ -435,7 +381,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
     [System.SerializableAttribute()]
     public class RetrieveHostSpecification : RetrieveHostSpecificationRequestType {
@@ -443,7 +388,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
     [System.SerializableAttribute()]
     public class RetrieveKmipServerCert : RetrieveKmipServerCertRequestType {
@@ -451,7 +395,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
     [System.SerializableAttribute()]
     public class RetrieveKmipServersStatus_Task : RetrieveKmipServersStatusRequestType {
@@ -459,7 +402,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
     [System.SerializableAttribute()]
     public class RetrieveObjectScheduledTask : RetrieveObjectScheduledTaskRequestType {
@@ -467,7 +409,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
     [System.SerializableAttribute()]
     public class RetrieveProductComponents : RetrieveProductComponentsRequestType {
@@ -475,7 +416,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
     [System.SerializableAttribute()]
     public class RetrieveProperties : RetrievePropertiesRequestType {
@@ -483,7 +423,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
     [System.SerializableAttribute()]
     public class RetrievePropertiesEx : RetrievePropertiesExRequestType {
@@ -491,7 +430,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
     [System.SerializableAttribute()]
     public class RetrieveRolePermissions : RetrieveRolePermissionsRequestType {
@@ -499,7 +437,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
     [System.SerializableAttribute()]
     public class RetrieveSelfSignedClientCert : RetrieveSelfSignedClientCertRequestType {
@@ -507,7 +444,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
     [System.SerializableAttribute()]
     public class RetrieveServiceContent : RetrieveServiceContentRequestType {
@@ -515,7 +451,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
     [System.SerializableAttribute()]
     public class RetrieveServiceProviderEntities : RetrieveServiceProviderEntitiesRequestType {
@@ -523,7 +458,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
     [System.SerializableAttribute()]
     public class RetrieveSnapshotDetails : RetrieveSnapshotDetailsRequestType {
@@ -531,7 +465,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
     [System.SerializableAttribute()]
     public class RetrieveSnapshotInfo : RetrieveSnapshotInfoRequestType {
@@ -539,7 +472,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
     [System.SerializableAttribute()]
     public class RetrieveUserGroups : RetrieveUserGroupsRequestType {
@@ -547,7 +479,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
     [System.SerializableAttribute()]
     public class RetrieveVStorageInfrastructureObjectPolicy : RetrieveVStorageInfrastructureObjectPolicyRequestType {
@@ -555,7 +486,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
     [System.SerializableAttribute()]
     public class RetrieveVStorageObject : RetrieveVStorageObjectRequestType {
@@ -563,7 +493,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
     [System.SerializableAttribute()]
     public class RetrieveVStorageObjectAssociations : RetrieveVStorageObjectAssociationsRequestType {
@@ -571,7 +500,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
     [System.SerializableAttribute()]
     public class RetrieveVStorageObjectState : RetrieveVStorageObjectStateRequestType {
@@ -579,7 +507,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
     [System.SerializableAttribute()]
     public class RevertToCurrentSnapshot_Task : RevertToCurrentSnapshotRequestType {
@@ -587,7 +514,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
     [System.SerializableAttribute()]
     public class RevertToSnapshot_Task : RevertToSnapshotRequestType {
@@ -595,7 +521,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
     [System.SerializableAttribute()]
     public class RevertVStorageObject_Task : RevertVStorageObjectRequestType {
@@ -603,7 +528,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
     [System.SerializableAttribute()]
     public class RewindCollector : RewindCollectorRequestType {
@@ -611,7 +535,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
     [System.SerializableAttribute()]
     public class RunScheduledTask : RunScheduledTaskRequestType {
@@ -619,7 +542,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
     [System.SerializableAttribute()]
     public class RunVsanPhysicalDiskDiagnostics : RunVsanPhysicalDiskDiagnosticsRequestType {
@@ -627,7 +549,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
     [System.SerializableAttribute()]
     public class ScanHostPatchV2_Task : ScanHostPatchV2RequestType {
@@ -635,7 +556,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
     [System.SerializableAttribute()]
     public class ScanHostPatch_Task : ScanHostPatchRequestType {
@@ -643,7 +563,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
     [System.SerializableAttribute()]
     public class ScheduleReconcileDatastoreInventory : ScheduleReconcileDatastoreInventoryRequestType {
@@ -651,7 +570,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
     [System.SerializableAttribute()]
     public class SearchDatastoreSubFolders_Task : SearchDatastoreSubFoldersRequestType {
@@ -659,7 +577,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
     [System.SerializableAttribute()]
     public class SearchDatastore_Task : SearchDatastoreRequestType {
@@ -667,7 +584,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
     [System.SerializableAttribute()]
     public class SelectActivePartition : SelectActivePartitionRequestType {
@@ -675,7 +591,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
     [System.SerializableAttribute()]
     public class SelectVnic : SelectVnicRequestType {
@@ -683,7 +598,6 @@ namespace Vim25Api
         }
     }
 
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
     [System.SerializableAttribute()]
     public class SelectVnicForNicType : SelectVnicForNicTypeRequestType {

@@ -945,295 +945,246 @@ namespace Vim25Api {
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class AbandonHciWorkflow : AbandonHciWorkflowRequestType {
     }
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class AbdicateDomOwnership : AbdicateDomOwnershipRequestType {
     }
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class AbortCustomization_Task : AbortCustomizationRequestType {
     }
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class AcknowledgeAlarm : AcknowledgeAlarmRequestType {
     }
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class AcquireCimServicesTicket : AcquireCimServicesTicketRequestType {
     }
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class AcquireCloneTicket : AcquireCloneTicketRequestType {
     }
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class AcquireCredentialsInGuest : AcquireCredentialsInGuestRequestType {
     }
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class AcquireGenericServiceTicket : AcquireGenericServiceTicketRequestType {
     }
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class AcquireLocalTicket : AcquireLocalTicketRequestType {
     }
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class AcquireMksTicket : AcquireMksTicketRequestType {
     }
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class AcquireTicket : AcquireTicketRequestType {
     }
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class AddAuthorizationRole : AddAuthorizationRoleRequestType {
     }
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class AddCustomFieldDef : AddCustomFieldDefRequestType {
     }
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class AddDisks_Task : AddDisksRequestType {
     }
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class AddDVPortgroup_Task : AddDVPortgroupRequestType {
     }
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class AddFilter : AddFilterRequestType {
     }
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class AddFilterEntities : AddFilterEntitiesRequestType {
     }
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class AddGuestAlias : AddGuestAliasRequestType {
     }
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class AddHost_Task : AddHostRequestType {
     }
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class AddInternetScsiSendTargets : AddInternetScsiSendTargetsRequestType {
     }
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class AddInternetScsiStaticTargets : AddInternetScsiStaticTargetsRequestType {
     }
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class AddKey : AddKeyRequestType {
     }
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class AddKeys : AddKeysRequestType {
     }
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class AddLicense : AddLicenseRequestType {
     }
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class AddMonitoredEntities : AddMonitoredEntitiesRequestType {
     }
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class AddNetworkResourcePool : AddNetworkResourcePoolRequestType {
     }
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class AddPortGroup : AddPortGroupRequestType {
     }
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class AddServiceConsoleVirtualNic : AddServiceConsoleVirtualNicRequestType {
     }
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class AddStandaloneHost_Task : AddStandaloneHostRequestType {
     }
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class AddVirtualNic : AddVirtualNicRequestType {
     }
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class AddVirtualSwitch : AddVirtualSwitchRequestType {
     }
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class AllocateIpv4Address : AllocateIpv4AddressRequestType {
     }
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class AllocateIpv6Address : AllocateIpv6AddressRequestType {
     }
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class AnswerVM : AnswerVMRequestType {
     }
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class ApplyEntitiesConfig_Task : ApplyEntitiesConfigRequestType {
     }
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class ApplyEvcModeVM_Task : ApplyEvcModeVMRequestType {
     }
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class ApplyHostConfig_Task : ApplyHostConfigRequestType {
     }
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class ApplyRecommendation : ApplyRecommendationRequestType {
     }
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class ApplyStorageDrsRecommendationToPod_Task : ApplyStorageDrsRecommendationToPodRequestType {
     }
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class ApplyStorageDrsRecommendation_Task : ApplyStorageDrsRecommendationRequestType {
     }
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class AreAlarmActionsEnabled : AreAlarmActionsEnabledRequestType {
     }
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class AssignUserToGroup : AssignUserToGroupRequestType {
     }
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class AssociateProfile : AssociateProfileRequestType {
     }
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class AttachDisk_Task : AttachDiskRequestType {
     }
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class AttachScsiLun : AttachScsiLunRequestType {
     }
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class AttachScsiLunEx_Task : AttachScsiLunExRequestType {
     }
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class AttachTagToVStorageObject : AttachTagToVStorageObjectRequestType {
     }
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class AttachVmfsExtent : AttachVmfsExtentRequestType {
     }
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="VimServiceClient.XmlSerializers")]
     public class AutoStartPowerOff : AutoStartPowerOffRequestType {
     }
 }

@@ -3,529 +3,441 @@ using System.Xml.Serialization;
 namespace Vim25Api {
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class AutoStartPowerOn : AutoStartPowerOnRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class BackupFirmwareConfiguration : BackupFirmwareConfigurationRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class BatchAddHostsToCluster_Task : BatchAddHostsToClusterRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class BatchAddStandaloneHosts_Task : BatchAddStandaloneHostsRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class BatchQueryConnectInfo : BatchQueryConnectInfoRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class BindVnic : BindVnicRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class BrowseDiagnosticLog : BrowseDiagnosticLogRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class CancelRecommendation : CancelRecommendationRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class CancelRetrievePropertiesEx : CancelRetrievePropertiesExRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class CancelStorageDrsRecommendation : CancelStorageDrsRecommendationRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class CancelTask : CancelTaskRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class CancelWaitForUpdates : CancelWaitForUpdatesRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class CanProvisionObjects : CanProvisionObjectsRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class CertMgrRefreshCACertificatesAndCRLs_Task : CertMgrRefreshCACertificatesAndCRLsRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class CertMgrRefreshCertificates_Task : CertMgrRefreshCertificatesRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class CertMgrRevokeCertificates_Task : CertMgrRevokeCertificatesRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class ChangeAccessMode : ChangeAccessModeRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class ChangeFileAttributesInGuest : ChangeFileAttributesInGuestRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class ChangeKey_Task : ChangeKeyRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class ChangeLockdownMode : ChangeLockdownModeRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class ChangeNFSUserPassword : ChangeNFSUserPasswordRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class ChangeOwner : ChangeOwnerRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class ChangePassword : ChangePasswordRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class CheckAddHostEvc_Task : CheckAddHostEvcRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class CheckAnswerFileStatus_Task : CheckAnswerFileStatusRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class CheckClone_Task : CheckCloneRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class CheckCompatibility_Task : CheckCompatibilityRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class CheckCompliance_Task : CheckComplianceRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class CheckConfigureEvcMode_Task : CheckConfigureEvcModeRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class CheckCustomizationResources : CheckCustomizationResourcesRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class CheckCustomizationSpec : CheckCustomizationSpecRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class CheckForUpdates : CheckForUpdatesRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class CheckHostPatch_Task : CheckHostPatchRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class CheckInstantClone_Task : CheckInstantCloneRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class CheckLicenseFeature : CheckLicenseFeatureRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class CheckMigrate_Task : CheckMigrateRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class CheckPowerOn_Task : CheckPowerOnRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class CheckProfileCompliance_Task : CheckProfileComplianceRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class CheckRelocate_Task : CheckRelocateRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class CheckVmConfig_Task : CheckVmConfigRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class ClearComplianceStatus : ClearComplianceStatusRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class ClearNFSUser : ClearNFSUserRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class ClearSystemEventLog : ClearSystemEventLogRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class ClearTriggeredAlarms : ClearTriggeredAlarmsRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class ClearVStorageObjectControlFlags : ClearVStorageObjectControlFlagsRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class CloneSession : CloneSessionRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class CloneVApp_Task : CloneVAppRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class CloneVM_Task : CloneVMRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class CloneVStorageObject_Task : CloneVStorageObjectRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class CloseInventoryViewFolder : CloseInventoryViewFolderRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class ClusterEnterMaintenanceMode : ClusterEnterMaintenanceModeRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class CompositeHostProfile_Task : CompositeHostProfileRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class ComputeDiskPartitionInfo : ComputeDiskPartitionInfoRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class ComputeDiskPartitionInfoForResize : ComputeDiskPartitionInfoForResizeRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class ConfigureCryptoKey : ConfigureCryptoKeyRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class ConfigureDatastoreIORM_Task : ConfigureDatastoreIORMRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class ConfigureDatastorePrincipal : ConfigureDatastorePrincipalRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class ConfigureEvcMode_Task : ConfigureEvcModeRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class ConfigureHCI_Task : ConfigureHCIRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class ConfigureHostCache_Task : ConfigureHostCacheRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class ConfigureLicenseSource : ConfigureLicenseSourceRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class ConfigurePowerPolicy : ConfigurePowerPolicyRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class ConfigureStorageDrsForPod_Task : ConfigureStorageDrsForPodRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class configureVcha_Task : configureVchaRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class ConfigureVFlashResourceEx_Task : ConfigureVFlashResourceExRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class ConnectNvmeController : ConnectNvmeControllerRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class ConsolidateVMDisks_Task : ConsolidateVMDisksRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class ContinueRetrievePropertiesEx : ContinueRetrievePropertiesExRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class ConvertNamespacePathToUuidPath : ConvertNamespacePathToUuidPathRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class CopyDatastoreFile_Task : CopyDatastoreFileRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class CopyVirtualDisk_Task : CopyVirtualDiskRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class CreateAlarm : CreateAlarmRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class CreateChildVM_Task : CreateChildVMRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class CreateCluster : CreateClusterRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class CreateClusterEx : CreateClusterExRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class CreateCollectorForEvents : CreateCollectorForEventsRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class CreateCollectorForTasks : CreateCollectorForTasksRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class CreateContainerView : CreateContainerViewRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class CreateCustomizationSpec : CreateCustomizationSpecRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class CreateDatacenter : CreateDatacenterRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class CreateDefaultProfile : CreateDefaultProfileRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class CreateDescriptor : CreateDescriptorRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class CreateDiagnosticPartition : CreateDiagnosticPartitionRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class CreateDirectory : CreateDirectoryRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class CreateDiskFromSnapshot_Task : CreateDiskFromSnapshotRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class CreateDisk_Task : CreateDiskRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class CreateDVPortgroup_Task : CreateDVPortgroupRequestType {
     }
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "urn:vim25")]
-    [System.Xml.Serialization.XmlSerializerAssembly(AssemblyName = "VimServiceClient.XmlSerializers")]
     public class CreateDVS_Task : CreateDVSRequestType {
     }
 }

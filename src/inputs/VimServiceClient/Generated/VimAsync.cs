@@ -3,7 +3,6 @@ namespace Vim25Api {
 
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [XmlSerializerAssembly("VimServiceClient.XmlSerializers")]
     public class DoesCustomizationSpecExistResponse {
         
         [System.Xml.Serialization.XmlElementAttribute()]
@@ -15,7 +14,6 @@ namespace Vim25Api {
 
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [XmlSerializerAssembly("VimServiceClient.XmlSerializers")]
     public class DownloadDescriptionTreeResponse {
         
         [System.Xml.Serialization.XmlElementAttribute()]
@@ -27,7 +25,6 @@ namespace Vim25Api {
 
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [XmlSerializerAssembly("VimServiceClient.XmlSerializers")]
     public class DVPortgroupRollback_TaskResponse {
         
         [System.Xml.Serialization.XmlElementAttribute()]
@@ -39,7 +36,6 @@ namespace Vim25Api {
 
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [XmlSerializerAssembly("VimServiceClient.XmlSerializers")]
     public class DVSManagerExportEntity_TaskResponse {
         
         [System.Xml.Serialization.XmlElementAttribute()]
@@ -51,7 +47,6 @@ namespace Vim25Api {
 
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [XmlSerializerAssembly("VimServiceClient.XmlSerializers")]
     public class DVSManagerImportEntity_TaskResponse {
         
         [System.Xml.Serialization.XmlElementAttribute()]
@@ -63,7 +58,6 @@ namespace Vim25Api {
 
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [XmlSerializerAssembly("VimServiceClient.XmlSerializers")]
     public class DVSManagerLookupDvPortGroupResponse {
         
         [System.Xml.Serialization.XmlElementAttribute()]
@@ -75,7 +69,6 @@ namespace Vim25Api {
 
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [XmlSerializerAssembly("VimServiceClient.XmlSerializers")]
     public class DvsReconfigureVmVnicNetworkResourcePool_TaskResponse {
         
         [System.Xml.Serialization.XmlElementAttribute()]
@@ -87,7 +80,6 @@ namespace Vim25Api {
 
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [XmlSerializerAssembly("VimServiceClient.XmlSerializers")]
     public class DVSRollback_TaskResponse {
         
         [System.Xml.Serialization.XmlElementAttribute()]
@@ -99,7 +91,6 @@ namespace Vim25Api {
 
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [XmlSerializerAssembly("VimServiceClient.XmlSerializers")]
     public class EagerZeroVirtualDisk_TaskResponse {
         
         [System.Xml.Serialization.XmlElementAttribute()]
@@ -111,7 +102,6 @@ namespace Vim25Api {
 
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [XmlSerializerAssembly("VimServiceClient.XmlSerializers")]
     public class EnableFeatureResponse {
         
         [System.Xml.Serialization.XmlElementAttribute()]
@@ -123,7 +113,6 @@ namespace Vim25Api {
 
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [XmlSerializerAssembly("VimServiceClient.XmlSerializers")]
     public class EnableMethodsResponse {
         
         [System.Xml.Serialization.XmlElementAttribute()]
@@ -135,7 +124,6 @@ namespace Vim25Api {
 
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [XmlSerializerAssembly("VimServiceClient.XmlSerializers")]
     public class EnableSecondaryVM_TaskResponse {
         
         [System.Xml.Serialization.XmlElementAttribute()]
@@ -147,7 +135,6 @@ namespace Vim25Api {
 
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [XmlSerializerAssembly("VimServiceClient.XmlSerializers")]
     public class EnterMaintenanceMode_TaskResponse {
         
         [System.Xml.Serialization.XmlElementAttribute()]
@@ -159,7 +146,6 @@ namespace Vim25Api {
 
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [XmlSerializerAssembly("VimServiceClient.XmlSerializers")]
     public class EstimateDatabaseSizeResponse {
         
         [System.Xml.Serialization.XmlElementAttribute()]
@@ -171,7 +157,6 @@ namespace Vim25Api {
 
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [XmlSerializerAssembly("VimServiceClient.XmlSerializers")]
     public class EstimateStorageForConsolidateSnapshots_TaskResponse {
         
         [System.Xml.Serialization.XmlElementAttribute()]
@@ -183,7 +168,6 @@ namespace Vim25Api {
 
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [XmlSerializerAssembly("VimServiceClient.XmlSerializers")]
     public class EvacuateVsanNode_TaskResponse {
         
         [System.Xml.Serialization.XmlElementAttribute()]
@@ -195,7 +179,6 @@ namespace Vim25Api {
 
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [XmlSerializerAssembly("VimServiceClient.XmlSerializers")]
     public class EvcManagerResponse {
         
         [System.Xml.Serialization.XmlElementAttribute()]
@@ -207,7 +190,6 @@ namespace Vim25Api {
 
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [XmlSerializerAssembly("VimServiceClient.XmlSerializers")]
     public class ExecuteHostProfileResponse {
         
         [System.Xml.Serialization.XmlElementAttribute()]
@@ -219,7 +201,6 @@ namespace Vim25Api {
 
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [XmlSerializerAssembly("VimServiceClient.XmlSerializers")]
     public class ExecuteSimpleCommandResponse {
         
         [System.Xml.Serialization.XmlElementAttribute()]
@@ -231,7 +212,6 @@ namespace Vim25Api {
 
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [XmlSerializerAssembly("VimServiceClient.XmlSerializers")]
     public class ExitMaintenanceMode_TaskResponse {
         
         [System.Xml.Serialization.XmlElementAttribute()]
@@ -243,7 +223,6 @@ namespace Vim25Api {
 
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [XmlSerializerAssembly("VimServiceClient.XmlSerializers")]
     public class ExpandVmfsDatastoreResponse {
         
         [System.Xml.Serialization.XmlElementAttribute()]
@@ -255,7 +234,6 @@ namespace Vim25Api {
 
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [XmlSerializerAssembly("VimServiceClient.XmlSerializers")]
     public class ExportAnswerFile_TaskResponse {
         
         [System.Xml.Serialization.XmlElementAttribute()]
@@ -267,7 +245,6 @@ namespace Vim25Api {
 
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [XmlSerializerAssembly("VimServiceClient.XmlSerializers")]
     public class ExportProfileResponse {
         
         [System.Xml.Serialization.XmlElementAttribute()]
@@ -279,7 +256,6 @@ namespace Vim25Api {
 
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [XmlSerializerAssembly("VimServiceClient.XmlSerializers")]
     public class ExportSnapshotResponse {
         
         [System.Xml.Serialization.XmlElementAttribute()]
@@ -291,7 +267,6 @@ namespace Vim25Api {
 
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [XmlSerializerAssembly("VimServiceClient.XmlSerializers")]
     public class ExportVAppResponse {
         
         [System.Xml.Serialization.XmlElementAttribute()]
@@ -303,7 +278,6 @@ namespace Vim25Api {
 
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [XmlSerializerAssembly("VimServiceClient.XmlSerializers")]
     public class ExportVmResponse {
         
         [System.Xml.Serialization.XmlElementAttribute()]
@@ -315,7 +289,6 @@ namespace Vim25Api {
 
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [XmlSerializerAssembly("VimServiceClient.XmlSerializers")]
     public class ExtendDisk_TaskResponse {
         
         [System.Xml.Serialization.XmlElementAttribute()]
@@ -327,7 +300,6 @@ namespace Vim25Api {
 
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [XmlSerializerAssembly("VimServiceClient.XmlSerializers")]
     public class ExtendHCI_TaskResponse {
         
         [System.Xml.Serialization.XmlElementAttribute()]
@@ -339,7 +311,6 @@ namespace Vim25Api {
 
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [XmlSerializerAssembly("VimServiceClient.XmlSerializers")]
     public class ExtendVirtualDisk_TaskResponse {
         
         [System.Xml.Serialization.XmlElementAttribute()]
@@ -351,7 +322,6 @@ namespace Vim25Api {
 
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [XmlSerializerAssembly("VimServiceClient.XmlSerializers")]
     public class ExtendVmfsDatastoreResponse {
         
         [System.Xml.Serialization.XmlElementAttribute()]
@@ -363,7 +333,6 @@ namespace Vim25Api {
 
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [XmlSerializerAssembly("VimServiceClient.XmlSerializers")]
     public class ExtractOvfEnvironmentResponse {
         
         [System.Xml.Serialization.XmlElementAttribute()]
@@ -375,7 +344,6 @@ namespace Vim25Api {
 
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [XmlSerializerAssembly("VimServiceClient.XmlSerializers")]
     public class FetchDVPortKeysResponse {
         
         [System.Xml.Serialization.XmlElementAttribute()]
@@ -387,7 +355,6 @@ namespace Vim25Api {
 
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [XmlSerializerAssembly("VimServiceClient.XmlSerializers")]
     public class FetchDVPortsResponse {
         
         [System.Xml.Serialization.XmlElementAttribute()]
@@ -399,7 +366,6 @@ namespace Vim25Api {
 
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [XmlSerializerAssembly("VimServiceClient.XmlSerializers")]
     public class fetchSoftwarePackagesResponse {
         
         [System.Xml.Serialization.XmlElementAttribute()]
@@ -411,7 +377,6 @@ namespace Vim25Api {
 
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [XmlSerializerAssembly("VimServiceClient.XmlSerializers")]
     public class FetchSystemEventLogResponse {
         
         [System.Xml.Serialization.XmlElementAttribute()]
@@ -423,7 +388,6 @@ namespace Vim25Api {
 
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [XmlSerializerAssembly("VimServiceClient.XmlSerializers")]
     public class FetchUserPrivilegeOnEntitiesResponse {
         
         [System.Xml.Serialization.XmlElementAttribute()]
@@ -435,7 +399,6 @@ namespace Vim25Api {
 
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [XmlSerializerAssembly("VimServiceClient.XmlSerializers")]
     public class FindAllByDnsNameResponse {
         
         [System.Xml.Serialization.XmlElementAttribute()]
@@ -447,7 +410,6 @@ namespace Vim25Api {
 
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [XmlSerializerAssembly("VimServiceClient.XmlSerializers")]
     public class FindAllByIpResponse {
         
         [System.Xml.Serialization.XmlElementAttribute()]
@@ -459,7 +421,6 @@ namespace Vim25Api {
 
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [XmlSerializerAssembly("VimServiceClient.XmlSerializers")]
     public class FindAllByUuidResponse {
         
         [System.Xml.Serialization.XmlElementAttribute()]
@@ -471,7 +432,6 @@ namespace Vim25Api {
 
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [XmlSerializerAssembly("VimServiceClient.XmlSerializers")]
     public class FindAssociatedProfileResponse {
         
         [System.Xml.Serialization.XmlElementAttribute()]
@@ -483,7 +443,6 @@ namespace Vim25Api {
 
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [XmlSerializerAssembly("VimServiceClient.XmlSerializers")]
     public class FindByDatastorePathResponse {
         
         [System.Xml.Serialization.XmlElementAttribute()]
@@ -495,7 +454,6 @@ namespace Vim25Api {
 
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [XmlSerializerAssembly("VimServiceClient.XmlSerializers")]
     public class FindByDnsNameResponse {
         
         [System.Xml.Serialization.XmlElementAttribute()]
@@ -507,7 +465,6 @@ namespace Vim25Api {
 
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [XmlSerializerAssembly("VimServiceClient.XmlSerializers")]
     public class FindByInventoryPathResponse {
         
         [System.Xml.Serialization.XmlElementAttribute()]
@@ -519,7 +476,6 @@ namespace Vim25Api {
 
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [XmlSerializerAssembly("VimServiceClient.XmlSerializers")]
     public class FindByIpResponse {
         
         [System.Xml.Serialization.XmlElementAttribute()]
@@ -531,7 +487,6 @@ namespace Vim25Api {
 
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [XmlSerializerAssembly("VimServiceClient.XmlSerializers")]
     public class FindByUuidResponse {
         
         [System.Xml.Serialization.XmlElementAttribute()]
@@ -543,7 +498,6 @@ namespace Vim25Api {
 
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [XmlSerializerAssembly("VimServiceClient.XmlSerializers")]
     public class FindChildResponse {
         
         [System.Xml.Serialization.XmlElementAttribute()]
@@ -555,7 +509,6 @@ namespace Vim25Api {
 
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [XmlSerializerAssembly("VimServiceClient.XmlSerializers")]
     public class FindExtensionResponse {
         
         [System.Xml.Serialization.XmlElementAttribute()]
@@ -567,7 +520,6 @@ namespace Vim25Api {
 
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [XmlSerializerAssembly("VimServiceClient.XmlSerializers")]
     public class FindRulesForVmResponse {
         
         [System.Xml.Serialization.XmlElementAttribute()]
@@ -579,7 +531,6 @@ namespace Vim25Api {
 
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [XmlSerializerAssembly("VimServiceClient.XmlSerializers")]
     public class FormatVffsResponse {
         
         [System.Xml.Serialization.XmlElementAttribute()]
@@ -591,7 +542,6 @@ namespace Vim25Api {
 
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [XmlSerializerAssembly("VimServiceClient.XmlSerializers")]
     public class FormatVmfsResponse {
         
         [System.Xml.Serialization.XmlElementAttribute()]
@@ -603,7 +553,6 @@ namespace Vim25Api {
 
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [XmlSerializerAssembly("VimServiceClient.XmlSerializers")]
     public class GenerateCertificateSigningRequestByDnResponse {
         
         [System.Xml.Serialization.XmlElementAttribute()]
@@ -615,7 +564,6 @@ namespace Vim25Api {
 
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [XmlSerializerAssembly("VimServiceClient.XmlSerializers")]
     public class GenerateCertificateSigningRequestResponse {
         
         [System.Xml.Serialization.XmlElementAttribute()]
@@ -627,7 +575,6 @@ namespace Vim25Api {
 
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [XmlSerializerAssembly("VimServiceClient.XmlSerializers")]
     public class GenerateClientCsrResponse {
         
         [System.Xml.Serialization.XmlElementAttribute()]
@@ -639,7 +586,6 @@ namespace Vim25Api {
 
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [XmlSerializerAssembly("VimServiceClient.XmlSerializers")]
     public class GenerateConfigTaskListResponse {
         
         [System.Xml.Serialization.XmlElementAttribute()]
@@ -651,7 +597,6 @@ namespace Vim25Api {
 
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [XmlSerializerAssembly("VimServiceClient.XmlSerializers")]
     public class GenerateHostConfigTaskSpec_TaskResponse {
         
         [System.Xml.Serialization.XmlElementAttribute()]
@@ -663,7 +608,6 @@ namespace Vim25Api {
 
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [XmlSerializerAssembly("VimServiceClient.XmlSerializers")]
     public class GenerateHostProfileTaskList_TaskResponse {
         
         [System.Xml.Serialization.XmlElementAttribute()]
@@ -675,7 +619,6 @@ namespace Vim25Api {
 
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [XmlSerializerAssembly("VimServiceClient.XmlSerializers")]
     public class GenerateKeyResponse {
         
         [System.Xml.Serialization.XmlElementAttribute()]
@@ -687,7 +630,6 @@ namespace Vim25Api {
 
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [XmlSerializerAssembly("VimServiceClient.XmlSerializers")]
     public class GenerateLogBundles_TaskResponse {
         
         [System.Xml.Serialization.XmlElementAttribute()]
@@ -699,7 +641,6 @@ namespace Vim25Api {
 
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [XmlSerializerAssembly("VimServiceClient.XmlSerializers")]
     public class GenerateSelfSignedClientCertResponse {
         
         [System.Xml.Serialization.XmlElementAttribute()]
@@ -711,7 +652,6 @@ namespace Vim25Api {
 
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [XmlSerializerAssembly("VimServiceClient.XmlSerializers")]
     public class GetAlarmResponse {
         
         [System.Xml.Serialization.XmlElementAttribute()]
@@ -723,7 +663,6 @@ namespace Vim25Api {
 
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [XmlSerializerAssembly("VimServiceClient.XmlSerializers")]
     public class GetAlarmStateResponse {
         
         [System.Xml.Serialization.XmlElementAttribute()]
@@ -735,7 +674,6 @@ namespace Vim25Api {
 
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [XmlSerializerAssembly("VimServiceClient.XmlSerializers")]
     public class getClusterModeResponse {
         
         [System.Xml.Serialization.XmlElementAttribute()]
@@ -747,7 +685,6 @@ namespace Vim25Api {
 
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [XmlSerializerAssembly("VimServiceClient.XmlSerializers")]
     public class GetCustomizationSpecResponse {
         
         [System.Xml.Serialization.XmlElementAttribute()]
@@ -759,7 +696,6 @@ namespace Vim25Api {
 
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [XmlSerializerAssembly("VimServiceClient.XmlSerializers")]
     public class GetDefaultKmsClusterResponse {
         
         [System.Xml.Serialization.XmlElementAttribute()]
@@ -771,7 +707,6 @@ namespace Vim25Api {
 
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [XmlSerializerAssembly("VimServiceClient.XmlSerializers")]
     public class GetPublicKeyResponse {
         
         [System.Xml.Serialization.XmlElementAttribute()]
@@ -783,7 +718,6 @@ namespace Vim25Api {
 
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [XmlSerializerAssembly("VimServiceClient.XmlSerializers")]
     public class GetResourceUsageResponse {
         
         [System.Xml.Serialization.XmlElementAttribute()]
@@ -795,7 +729,6 @@ namespace Vim25Api {
 
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [XmlSerializerAssembly("VimServiceClient.XmlSerializers")]
     public class GetSiteInfoResponse {
         
         [System.Xml.Serialization.XmlElementAttribute()]
@@ -807,7 +740,6 @@ namespace Vim25Api {
 
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [XmlSerializerAssembly("VimServiceClient.XmlSerializers")]
     public class GetVchaClusterHealthResponse {
         
         [System.Xml.Serialization.XmlElementAttribute()]
@@ -819,7 +751,6 @@ namespace Vim25Api {
 
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [XmlSerializerAssembly("VimServiceClient.XmlSerializers")]
     public class getVchaConfigResponse {
         
         [System.Xml.Serialization.XmlElementAttribute()]
@@ -831,7 +762,6 @@ namespace Vim25Api {
 
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [XmlSerializerAssembly("VimServiceClient.XmlSerializers")]
     public class GetVsanObjExtAttrsResponse {
         
         [System.Xml.Serialization.XmlElementAttribute()]
@@ -843,7 +773,6 @@ namespace Vim25Api {
 
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:vim25")]
-    [XmlSerializerAssembly("VimServiceClient.XmlSerializers")]
     public class HasMonitoredEntityResponse {
         
         [System.Xml.Serialization.XmlElementAttribute()]
