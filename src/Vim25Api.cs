@@ -438,7 +438,7 @@ namespace Vim25Api {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
     public class DomainNotFound : ActiveDirectoryFault {
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string domainName { get; set; }
     }
 
@@ -464,7 +464,7 @@ namespace Vim25Api {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
     public class DrsEnabledEvent : ClusterEvent {
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string behavior { get; set; }
     }
     
@@ -507,7 +507,7 @@ namespace Vim25Api {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
     public class DrsResourceConfigureFailedEvent : HostEvent {
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public LocalizedMethodFault reason { get; set; }
     }
     
@@ -540,7 +540,7 @@ namespace Vim25Api {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
     public class DrsVmotionIncompatibleFault : VirtualHardwareCompatibilityIssue {
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ManagedObjectReference host { get; set; }
     }
     
@@ -572,10 +572,10 @@ namespace Vim25Api {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
     public class DuplicateIpDetectedEvent : HostEvent {
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string duplicateIP { get; set; }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string macAddress { get; set; }
     }
     
@@ -583,10 +583,10 @@ namespace Vim25Api {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
     public class DuplicateName : VimFault {
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string name { get; set; }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ManagedObjectReference @object { get; set; }
     }
     
@@ -594,7 +594,7 @@ namespace Vim25Api {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
     public class DuplicateVsanNetworkInterface : VsanFault {
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string device { get; set; }
     }
     
@@ -602,7 +602,7 @@ namespace Vim25Api {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
     public class DvpgImportEvent : DVPortgroupEvent {
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string importType { get; set; }
     }
     

@@ -574,21 +574,21 @@ namespace Vim25Api {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
     public partial class ReplicationDiskConfigFault : ReplicationConfigFault
     {
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string reason
         {
             get;
             set;
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ManagedObjectReference vmRef
         {
             get;
             set;
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public System.Nullable<int> key
         {
             get;
@@ -670,14 +670,14 @@ namespace Vim25Api {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
     public partial class ReplicationInvalidOptions : ReplicationFault
     {
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string options
         {
             get;
             set;
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ManagedObjectReference entity
         {
             get;
@@ -713,14 +713,14 @@ namespace Vim25Api {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
     public partial class ReplicationVmConfigFault : ReplicationConfigFault
     {
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string reason
         {
             get;
             set;
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ManagedObjectReference vmRef
         {
             get;
@@ -735,28 +735,28 @@ namespace Vim25Api {
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ReplicationVmInProgressFault))]
     public partial class ReplicationVmFault : ReplicationFault
     {
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string reason
         {
             get;
             set;
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string state
         {
             get;
             set;
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string instanceId
         {
             get;
             set;
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ManagedObjectReference vm
         {
             get;
@@ -770,14 +770,14 @@ namespace Vim25Api {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
     public partial class ReplicationVmInProgressFault : ReplicationVmFault
     {
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string requestedActivity
         {
             get;
             set;
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string inProgressActivity
         {
             get;
@@ -1344,14 +1344,14 @@ namespace Vim25Api {
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(QuiesceDatastoreIOForHAFailed))]
     public partial class ResourceInUse : VimFault
     {
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string type
         {
             get;
             set;
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string name
         {
             get;
@@ -1365,21 +1365,21 @@ namespace Vim25Api {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
     public partial class ResourceNotAvailable : VimFault
     {
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string containerType
         {
             get;
             set;
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string containerName
         {
             get;
             set;
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string type
         {
             get;
@@ -1393,7 +1393,7 @@ namespace Vim25Api {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
     public partial class ResourcePoolCreatedEvent : ResourcePoolEvent
     {
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ResourcePoolEventArgument parent
         {
             get;
@@ -1420,7 +1420,7 @@ namespace Vim25Api {
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ResourceViolatedEvent))]
     public partial class ResourcePoolEvent : Event
     {
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ResourcePoolEventArgument resourcePool
         {
             get;
@@ -1448,14 +1448,14 @@ namespace Vim25Api {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
     public partial class ResourcePoolMovedEvent : ResourcePoolEvent
     {
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ResourcePoolEventArgument oldParent
         {
             get;
             set;
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ResourcePoolEventArgument newParent
         {
             get;
