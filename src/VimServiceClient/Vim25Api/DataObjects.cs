@@ -2116,6 +2116,18 @@ namespace Vim25Api
     [XmlType(Namespace = "urn:vim25")]
     public class ServiceContent : DynamicData
     {
+        [XmlElement]
+        public ManagedObjectReference rootFolder { get; set; }
+        [XmlElement]
+        public ManagedObjectReference propertyCollector { get; set; }
+        [XmlElement]
+        public AboutInfo about { get; set; }
+        [XmlElement]
+        public ManagedObjectReference sessionManager { get; set; }
+        [XmlElement]
+        public ManagedObjectReference eventManager { get; set; }
+        [XmlElement]
+        public ManagedObjectReference searchIndex { get; set; }
     }
 
     [Serializable]
