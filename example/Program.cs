@@ -1,4 +1,4 @@
-// Connects to a vSphere server, logs in and out:
+// Connects to a vSphere server, logs in, finds the VM with the DNS name DNSNAME, reads its name and power state, logs out:
 //   dotnet run --project example -- URL USER PASSWORD DNSNAME
 using System;
 using System.ServiceModel;
@@ -22,9 +22,37 @@ try
     var session = service.Login(content.sessionManager, user, password, null);
     Console.WriteLine($"Logged in as {session.userName} (session cookie held: {broker.LastSoapSessionCookieValue != null})");
 
-    service.Logout(content.sessionManager);
-    Console.WriteLine("Logged out");
+    try
+    {
+        var found = service.FindAllByDnsName(content.searchIndex, null, dnsName, true);
+        if (found == null || found.Length == 0)
+        {
+            Console.WriteLine($"No VM has the DNS name {dnsName}");
+            return 1;
+        }
+        var vm = found[0];
+        Console.WriteLine($"Found {vm.type} {vm.Value}");
+        PrintProperties(vm, "name", "runtime.powerState");
+    }
+    finally
+    {
+        service.Logout(content.sessionManager);
+        Console.WriteLine("Logged out");
+    }
     return 0;
+
+    void PrintProperties(ManagedObjectReference obj, params string[] paths)
+    {
+        var spec = new PropertyFilterSpec
+        {
+            propSet = new[] { new PropertySpec { type = obj.type, pathSet = paths } },
+            objectSet = new[] { new ObjectSpec { obj = obj } },
+        };
+        foreach (var property in service.RetrievePropertiesEx(content.propertyCollector, new[] { spec }, new RetrieveOptions()).objects[0].propSet)
+        {
+            Console.WriteLine($"  {property.name} = {property.val}");
+        }
+    }
 }
 catch (FaultException<XmlNode> fault)
 {

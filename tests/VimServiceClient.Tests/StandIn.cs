@@ -31,6 +31,16 @@ namespace VimServiceClient.Tests
             return Service.Login(Content.sessionManager, User, Password, null);
         }
 
+        protected DynamicProperty[] ReadProperties(ManagedObjectReference obj, params string[] paths)
+        {
+            var spec = new PropertyFilterSpec
+            {
+                propSet = new[] { new PropertySpec { type = obj.type, pathSet = paths } },
+                objectSet = new[] { new ObjectSpec { obj = obj } },
+            };
+            return Service.RetrievePropertiesEx(Content.propertyCollector, new[] { spec }, new RetrieveOptions()).objects[0].propSet;
+        }
+
         public void Dispose()
         {
             Server.Stop();

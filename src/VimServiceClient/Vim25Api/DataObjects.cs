@@ -1459,6 +1459,10 @@ namespace Vim25Api
     [XmlType(Namespace = "urn:vim25")]
     public class DynamicProperty
     {
+        [XmlElement]
+        public string name { get; set; }
+        [XmlElement]
+        public object val { get; set; }
     }
 
     [Serializable]
