@@ -1,4 +1,5 @@
-// Connects to a vSphere server, logs in, finds the VM with the DNS name DNSNAME, reads its name and power state, logs out:
+// Connects to a vSphere server, logs in, finds the VM with the DNS name DNSNAME, reads its name and power state,
+// powers it on as a task and follows the task, logs out:
 //   dotnet run --project example -- URL USER PASSWORD DNSNAME
 using System;
 using System.ServiceModel;
@@ -33,6 +34,19 @@ try
         var vm = found[0];
         Console.WriteLine($"Found {vm.type} {vm.Value}");
         PrintProperties(vm, "name", "runtime.powerState");
+
+        var task = service.PowerOnVM_Task(vm, null);
+        TaskInfo info;
+        while ((info = (TaskInfo)ReadProperties(task, "info")[0].val).state == TaskInfoState.queued || info.state == TaskInfoState.running)
+        {
+            System.Threading.Thread.Sleep(500);
+        }
+        Console.WriteLine($"PowerOnVM_Task {task.Value}: {info.state}");
+        if (info.error != null)
+        {
+            Console.WriteLine($"  {info.error.fault?.GetType().Name}: {info.error.localizedMessage}");
+        }
+        PrintProperties(vm, "runtime.powerState");
     }
     finally
     {
@@ -41,14 +55,19 @@ try
     }
     return 0;
 
-    void PrintProperties(ManagedObjectReference obj, params string[] paths)
+    DynamicProperty[] ReadProperties(ManagedObjectReference obj, params string[] paths)
     {
         var spec = new PropertyFilterSpec
         {
             propSet = new[] { new PropertySpec { type = obj.type, pathSet = paths } },
             objectSet = new[] { new ObjectSpec { obj = obj } },
         };
-        foreach (var property in service.RetrievePropertiesEx(content.propertyCollector, new[] { spec }, new RetrieveOptions()).objects[0].propSet)
+        return service.RetrievePropertiesEx(content.propertyCollector, new[] { spec }, new RetrieveOptions()).objects[0].propSet;
+    }
+
+    void PrintProperties(ManagedObjectReference obj, params string[] paths)
+    {
+        foreach (var property in ReadProperties(obj, paths))
         {
             Console.WriteLine($"  {property.name} = {property.val}");
         }

@@ -2248,6 +2248,18 @@ namespace Vim25Api
     [XmlType(Namespace = "urn:vim25")]
     public class TaskInfo : DynamicData
     {
+        [XmlElement]
+        public string key { get; set; }
+        [XmlElement]
+        public ManagedObjectReference task { get; set; }
+        [XmlElement]
+        public string entityName { get; set; }
+        [XmlElement]
+        public TaskInfoState state { get; set; }
+        [XmlElement]
+        public LocalizedMethodFault error { get; set; }
+        [XmlElement]
+        public object result { get; set; }
     }
 
     [Serializable]
