@@ -1,5 +1,5 @@
 // Connects to a vSphere server, logs in, finds the VM with the DNS name DNSNAME, reads its name and power state,
-// powers it on as a task and follows the task, logs out:
+// powers it on as a task and follows the task, prints the event log, logs out:
 //   dotnet run --project example -- URL USER PASSWORD DNSNAME
 using System;
 using System.ServiceModel;
@@ -47,6 +47,11 @@ try
             Console.WriteLine($"  {info.error.fault?.GetType().Name}: {info.error.localizedMessage}");
         }
         PrintProperties(vm, "runtime.powerState");
+
+        foreach (var logged in service.QueryEvents(content.eventManager, new EventFilterSpec()) ?? new Event[0])
+        {
+            Console.WriteLine($"Event {logged.GetType().Name} by {logged.userName}: {logged.fullFormattedMessage}");
+        }
     }
     finally
     {

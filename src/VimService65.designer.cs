@@ -12,7 +12,7 @@ namespace Vim25Api {
         private int timeoutField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ManagedObjectReference _this {
             get {
                 return this._thisField;
@@ -23,7 +23,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public HostMaintenanceSpec maintenanceSpec {
             get {
                 return this.maintenanceSpecField;
@@ -34,7 +34,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public int timeout {
             get {
                 return this.timeoutField;
@@ -54,7 +54,7 @@ namespace Vim25Api {
         private System.Nullable<long> remainingHoursField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public System.Nullable<long> remainingHours {
             get {
                 return this.remainingHoursField;
@@ -87,7 +87,7 @@ namespace Vim25Api {
         private LocalizedMethodFault[] faultsField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("faults", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute("faults")]
         public LocalizedMethodFault[] faults {
             get {
                 return this.faultsField;
@@ -107,7 +107,7 @@ namespace Vim25Api {
         private string currentEVCModeKeyField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string currentEVCModeKey {
             get {
                 return this.currentEVCModeKeyField;
@@ -134,7 +134,7 @@ namespace Vim25Api {
         private string currentEVCModeKeyField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string currentEVCModeKey {
             get {
                 return this.currentEVCModeKeyField;
@@ -156,7 +156,7 @@ namespace Vim25Api {
         private string hostCPUVendorField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string clusterCPUVendor {
             get {
                 return this.clusterCPUVendorField;
@@ -167,7 +167,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string hostCPUVendor {
             get {
                 return this.hostCPUVendorField;
@@ -229,7 +229,7 @@ namespace Vim25Api {
         private LocalizedMethodFault[] faultsField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("faults", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute("faults")]
         public LocalizedMethodFault[] faults {
             get {
                 return this.faultsField;
@@ -249,7 +249,7 @@ namespace Vim25Api {
         private ManagedObjectReference _thisField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ManagedObjectReference _this {
             get {
                 return this._thisField;
@@ -281,7 +281,7 @@ namespace Vim25Api {
         private int vendorTierField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public HostCpuIdInfo[] guaranteedCPUFeatures {
             get {
                 return this.guaranteedCPUFeaturesField;
@@ -292,7 +292,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public HostFeatureCapability[] featureCapability {
             get {
                 return this.featureCapabilityField;
@@ -303,7 +303,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public HostFeatureMask[] featureMask {
             get {
                 return this.featureMaskField;
@@ -314,7 +314,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public VirtualMachineFeatureRequirement[] featureRequirement {
             get {
                 return this.featureRequirementField;
@@ -325,7 +325,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string vendor {
             get {
                 return this.vendorField;
@@ -336,7 +336,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string[] track {
             get {
                 return this.trackField;
@@ -347,7 +347,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public int vendorTier {
             get {
                 return this.vendorTierField;
@@ -369,7 +369,7 @@ namespace Vim25Api {
         private string modeCPUVendorField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string clusterCPUVendor {
             get {
                 return this.clusterCPUVendorField;
@@ -380,7 +380,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string modeCPUVendor {
             get {
                 return this.modeCPUVendorField;
@@ -404,7 +404,7 @@ namespace Vim25Api {
         private string[] hostNameField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string evcMode {
             get {
                 return this.evcModeField;
@@ -415,7 +415,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ManagedObjectReference[] host {
             get {
                 return this.hostField;
@@ -426,7 +426,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string[] hostName {
             get {
                 return this.hostNameField;
@@ -448,7 +448,7 @@ namespace Vim25Api {
         private string[] hostNameField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ManagedObjectReference[] host {
             get {
                 return this.hostField;
@@ -459,7 +459,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string[] hostName {
             get {
                 return this.hostNameField;
@@ -481,7 +481,7 @@ namespace Vim25Api {
         private string[] hostNameField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ManagedObjectReference[] host {
             get {
                 return this.hostField;
@@ -492,7 +492,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string[] hostName {
             get {
                 return this.hostNameField;
@@ -562,7 +562,7 @@ namespace Vim25Api {
         private string changeTagField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public int key {
             get {
                 return this.keyField;
@@ -573,7 +573,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public int chainId {
             get {
                 return this.chainIdField;
@@ -584,7 +584,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public System.DateTime createdTime {
             get {
                 return this.createdTimeField;
@@ -595,7 +595,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string userName {
             get {
                 return this.userNameField;
@@ -606,7 +606,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public DatacenterEventArgument datacenter {
             get {
                 return this.datacenterField;
@@ -617,7 +617,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ComputeResourceEventArgument computeResource {
             get {
                 return this.computeResourceField;
@@ -628,7 +628,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public HostEventArgument host {
             get {
                 return this.hostField;
@@ -639,7 +639,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public VmEventArgument vm {
             get {
                 return this.vmField;
@@ -650,7 +650,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public DatastoreEventArgument ds {
             get {
                 return this.dsField;
@@ -661,7 +661,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public NetworkEventArgument net {
             get {
                 return this.netField;
@@ -672,7 +672,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public DvsEventArgument dvs {
             get {
                 return this.dvsField;
@@ -683,7 +683,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string fullFormattedMessage {
             get {
                 return this.fullFormattedMessageField;
@@ -694,7 +694,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string changeTag {
             get {
                 return this.changeTagField;
@@ -722,7 +722,7 @@ namespace Vim25Api {
         private System.Nullable<ManagedEntityStatus> statusField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public EventAlarmExpressionComparison[] comparisons {
             get {
                 return this.comparisonsField;
@@ -733,7 +733,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string eventType {
             get {
                 return this.eventTypeField;
@@ -744,7 +744,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string eventTypeId {
             get {
                 return this.eventTypeIdField;
@@ -755,7 +755,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string objectType {
             get {
                 return this.objectTypeField;
@@ -766,7 +766,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public System.Nullable<ManagedEntityStatus> status {
             get {
                 return this.statusField;
@@ -794,7 +794,7 @@ namespace Vim25Api {
         private string valueField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string attributeName {
             get {
                 return this.attributeNameField;
@@ -805,7 +805,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string @operator {
             get {
                 return this.operatorField;
@@ -816,7 +816,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string value {
             get {
                 return this.valueField;
@@ -840,7 +840,7 @@ namespace Vim25Api {
         private ElementDescription descriptionField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string name {
             get {
                 return this.nameField;
@@ -851,7 +851,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string type {
             get {
                 return this.typeField;
@@ -862,7 +862,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ElementDescription description {
             get {
                 return this.descriptionField;
@@ -896,7 +896,7 @@ namespace Vim25Api {
         private EnumDescription[] enumeratedTypesField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ElementDescription[] category {
             get {
                 return this.categoryField;
@@ -907,7 +907,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public EventDescriptionEventDetail[] eventInfo {
             get {
                 return this.eventInfoField;
@@ -918,7 +918,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public EnumDescription[] enumeratedTypes {
             get {
                 return this.enumeratedTypesField;
@@ -954,7 +954,7 @@ namespace Vim25Api {
         private string longDescriptionField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string key {
             get {
                 return this.keyField;
@@ -965,7 +965,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string description {
             get {
                 return this.descriptionField;
@@ -976,7 +976,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string category {
             get {
                 return this.categoryField;
@@ -987,7 +987,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string formatOnDatacenter {
             get {
                 return this.formatOnDatacenterField;
@@ -998,7 +998,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string formatOnComputeResource {
             get {
                 return this.formatOnComputeResourceField;
@@ -1009,7 +1009,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string formatOnHost {
             get {
                 return this.formatOnHostField;
@@ -1020,7 +1020,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string formatOnVm {
             get {
                 return this.formatOnVmField;
@@ -1031,7 +1031,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string fullFormat {
             get {
                 return this.fullFormatField;
@@ -1042,7 +1042,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string longDescription {
             get {
                 return this.longDescriptionField;
@@ -1076,7 +1076,7 @@ namespace Vim25Api {
         private LocalizedMethodFault faultField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string eventTypeId {
             get {
                 return this.eventTypeIdField;
@@ -1087,7 +1087,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string severity {
             get {
                 return this.severityField;
@@ -1098,7 +1098,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string message {
             get {
                 return this.messageField;
@@ -1109,7 +1109,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public KeyAnyValue[] arguments {
             get {
                 return this.argumentsField;
@@ -1120,7 +1120,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string objectId {
             get {
                 return this.objectIdField;
@@ -1131,7 +1131,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string objectType {
             get {
                 return this.objectTypeField;
@@ -1142,7 +1142,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string objectName {
             get {
                 return this.objectNameField;
@@ -1153,7 +1153,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public LocalizedMethodFault fault {
             get {
                 return this.faultField;
@@ -1195,7 +1195,7 @@ namespace Vim25Api {
         private System.Nullable<int> maxCountField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public EventFilterSpecByEntity entity {
             get {
                 return this.entityField;
@@ -1206,7 +1206,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public EventFilterSpecByTime time {
             get {
                 return this.timeField;
@@ -1217,7 +1217,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public EventFilterSpecByUsername userName {
             get {
                 return this.userNameField;
@@ -1228,7 +1228,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public System.Nullable<int> eventChainId {
             get {
                 return this.eventChainIdField;
@@ -1239,7 +1239,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ManagedObjectReference alarm {
             get {
                 return this.alarmField;
@@ -1250,7 +1250,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ManagedObjectReference scheduledTask {
             get {
                 return this.scheduledTaskField;
@@ -1261,7 +1261,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public System.Nullable<bool> disableFullMessage {
             get {
                 return this.disableFullMessageField;
@@ -1272,7 +1272,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string[] category {
             get {
                 return this.categoryField;
@@ -1283,7 +1283,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string[] type {
             get {
                 return this.typeField;
@@ -1294,7 +1294,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string[] tag {
             get {
                 return this.tagField;
@@ -1305,7 +1305,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string[] eventTypeId {
             get {
                 return this.eventTypeIdField;
@@ -1316,7 +1316,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public System.Nullable<int> maxCount {
             get {
                 return this.maxCountField;
@@ -1350,7 +1350,7 @@ namespace Vim25Api {
         private EventFilterSpecRecursionOption recursionField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ManagedObjectReference entity {
             get {
                 return this.entityField;
@@ -1361,7 +1361,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public EventFilterSpecRecursionOption recursion {
             get {
                 return this.recursionField;
@@ -1383,7 +1383,7 @@ namespace Vim25Api {
         private System.Nullable<System.DateTime> endTimeField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public System.Nullable<System.DateTime> beginTime {
             get {
                 return this.beginTimeField;
@@ -1394,7 +1394,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public System.Nullable<System.DateTime> endTime {
             get {
                 return this.endTimeField;
@@ -1424,7 +1424,7 @@ namespace Vim25Api {
         private string[] userListField;
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public bool systemUser {
             get {
                 return this.systemUserField;
@@ -1435,7 +1435,7 @@ namespace Vim25Api {
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string[] userList {
             get {
                 return this.userListField;
@@ -1459,7 +1459,7 @@ namespace Vim25Api {
         private ProfileDeferredPolicyOptionParameter[] deferredParamField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ManagedObjectReference _this {
             get {
                 return this._thisField;
@@ -1470,7 +1470,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ManagedObjectReference host {
             get {
                 return this.hostField;
@@ -1481,7 +1481,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ProfileDeferredPolicyOptionParameter[] deferredParam {
             get {
                 return this.deferredParamField;
@@ -1503,7 +1503,7 @@ namespace Vim25Api {
         private string[] argumentsField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ManagedObjectReference _this {
             get {
                 return this._thisField;
@@ -1514,7 +1514,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string[] arguments {
             get {
                 return this.argumentsField;
@@ -1550,7 +1550,7 @@ namespace Vim25Api {
         private ManagedObjectReference _thisField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ManagedObjectReference _this {
             get {
                 return this._thisField;
@@ -1579,7 +1579,7 @@ namespace Vim25Api {
         private int timeoutField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ManagedObjectReference _this {
             get {
                 return this._thisField;
@@ -1590,7 +1590,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public int timeout {
             get {
                 return this.timeoutField;
@@ -1622,7 +1622,7 @@ namespace Vim25Api {
         private VmfsDatastoreExpandSpec specField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ManagedObjectReference _this {
             get {
                 return this._thisField;
@@ -1633,7 +1633,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ManagedObjectReference datastore {
             get {
                 return this.datastoreField;
@@ -1644,7 +1644,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public VmfsDatastoreExpandSpec spec {
             get {
                 return this.specField;
@@ -1668,7 +1668,7 @@ namespace Vim25Api {
         private HostScsiDiskPartition extentField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ManagedObjectReference _this {
             get {
                 return this._thisField;
@@ -1679,7 +1679,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string vmfsPath {
             get {
                 return this.vmfsPathField;
@@ -1690,7 +1690,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public HostScsiDiskPartition extent {
             get {
                 return this.extentField;
@@ -1730,7 +1730,7 @@ namespace Vim25Api {
         private System.DateTime expirationDateField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string feature {
             get {
                 return this.featureField;
@@ -1741,7 +1741,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public int count {
             get {
                 return this.countField;
@@ -1752,7 +1752,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public System.DateTime expirationDate {
             get {
                 return this.expirationDateField;
@@ -1774,7 +1774,7 @@ namespace Vim25Api {
         private ManagedObjectReference hostField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ManagedObjectReference _this {
             get {
                 return this._thisField;
@@ -1785,7 +1785,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ManagedObjectReference host {
             get {
                 return this.hostField;
@@ -1805,7 +1805,7 @@ namespace Vim25Api {
         private ManagedObjectReference _thisField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ManagedObjectReference _this {
             get {
                 return this._thisField;
@@ -1825,7 +1825,7 @@ namespace Vim25Api {
         private ManagedObjectReference _thisField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ManagedObjectReference _this {
             get {
                 return this._thisField;
@@ -1845,7 +1845,7 @@ namespace Vim25Api {
         private ManagedObjectReference _thisField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ManagedObjectReference _this {
             get {
                 return this._thisField;
@@ -1865,7 +1865,7 @@ namespace Vim25Api {
         private ManagedObjectReference _thisField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ManagedObjectReference _this {
             get {
                 return this._thisField;
@@ -1891,7 +1891,7 @@ namespace Vim25Api {
         private long newCapacityInMBField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ManagedObjectReference _this {
             get {
                 return this._thisField;
@@ -1902,7 +1902,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ID id {
             get {
                 return this.idField;
@@ -1913,7 +1913,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ManagedObjectReference datastore {
             get {
                 return this.datastoreField;
@@ -1924,7 +1924,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public long newCapacityInMB {
             get {
                 return this.newCapacityInMBField;
@@ -1946,7 +1946,7 @@ namespace Vim25Api {
         private KeyAnyValue[] messageArgField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string messageCatalogKeyPrefix {
             get {
                 return this.messageCatalogKeyPrefixField;
@@ -1957,7 +1957,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public KeyAnyValue[] messageArg {
             get {
                 return this.messageArgField;
@@ -1979,7 +1979,7 @@ namespace Vim25Api {
         private KeyAnyValue[] messageArgField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string messageCatalogKeyPrefix {
             get {
                 return this.messageCatalogKeyPrefixField;
@@ -1990,7 +1990,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public KeyAnyValue[] messageArg {
             get {
                 return this.messageArgField;
@@ -2014,7 +2014,7 @@ namespace Vim25Api {
         private ExtendedEventPair[] dataField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string eventTypeId {
             get {
                 return this.eventTypeIdField;
@@ -2025,7 +2025,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ManagedObjectReference managedObject {
             get {
                 return this.managedObjectField;
@@ -2036,7 +2036,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ExtendedEventPair[] data {
             get {
                 return this.dataField;
@@ -2058,7 +2058,7 @@ namespace Vim25Api {
         private string valueField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string key {
             get {
                 return this.keyField;
@@ -2069,7 +2069,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string value {
             get {
                 return this.valueField;
@@ -2091,7 +2091,7 @@ namespace Vim25Api {
         private KeyValue[] dataField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string faultTypeId {
             get {
                 return this.faultTypeIdField;
@@ -2102,7 +2102,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public KeyValue[] data {
             get {
                 return this.dataField;
@@ -2126,7 +2126,7 @@ namespace Vim25Api {
         private SDDCBase vSanConfigSpecField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ManagedObjectReference _this {
             get {
                 return this._thisField;
@@ -2137,7 +2137,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ClusterComputeResourceHostConfigurationInput[] hostInputs {
             get {
                 return this.hostInputsField;
@@ -2148,7 +2148,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public SDDCBase vSanConfigSpec {
             get {
                 return this.vSanConfigSpecField;
@@ -2174,7 +2174,7 @@ namespace Vim25Api {
         private HostDiskPartitionSpec specField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ManagedObjectReference _this {
             get {
                 return this._thisField;
@@ -2185,7 +2185,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string vffsPath {
             get {
                 return this.vffsPathField;
@@ -2196,7 +2196,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string devicePath {
             get {
                 return this.devicePathField;
@@ -2207,7 +2207,7 @@ namespace Vim25Api {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public HostDiskPartitionSpec spec {
             get {
                 return this.specField;
