@@ -135,11 +135,15 @@ namespace VimServer
                 XElement body;
                 try
                 {
-                    body = XDocument.Load(context.Request.InputStream).Root.Element(Soap + "Body").Elements().First();
+                    body = XDocument.Load(context.Request.InputStream).Root.Element(Soap + "Body")?.Elements().FirstOrDefault();
                 }
-                catch (Exception e) when (e is XmlException || e is NullReferenceException || e is InvalidOperationException)
+                catch (XmlException e)
                 {
-                    throw new Fault("InvalidRequest", "The request is not a SOAP message: " + e.Message);
+                    throw new Fault("InvalidRequest", "The request is not XML: " + e.Message);
+                }
+                if (body == null)
+                {
+                    throw new Fault("InvalidRequest", "The request has no SOAP Body with an operation.");
                 }
                 lock (m_lock)
                 {
