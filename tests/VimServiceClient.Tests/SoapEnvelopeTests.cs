@@ -86,5 +86,15 @@ namespace VimServiceClient.Tests
                 Assert.Equal("InvalidLoginFault", fault.detail.LocalName);
             }
         }
+
+        [Fact]
+        public void Deserialize_SkipsASoapHeaderBeforeTheBody()
+        {
+            var withHeader = FaultEnvelope.Replace("<soapenv:Body>", "<soapenv:Header><Token xmlns=\"urn:test\">abc</Token></soapenv:Header><soapenv:Body>");
+
+            var fault = SoapDeserializer.Deserialize<SoapFault>(withHeader);
+
+            Assert.Equal("ServerFaultCode", fault.faultcode);
+        }
     }
 }

@@ -150,6 +150,13 @@ namespace SoapClient.Soap
             m_reader.Read();
             m_reader.MoveToContent();
 
+            if (m_reader.NodeType == XmlNodeType.Element && m_reader.NamespaceURI == SoapNamespaceUri && m_reader.LocalName == "Header")
+            {
+                // skip the optional header
+                m_reader.Skip();
+                m_reader.MoveToContent();
+            }
+
             if (m_reader.NodeType != XmlNodeType.Element || m_reader.NamespaceURI != SoapNamespaceUri || m_reader.LocalName != "Body")
             {
                 // Not a valid soap message
