@@ -1,6 +1,6 @@
 // Stand-in for a vSphere server (vCenter or ESXi), which can't be had here: a plain console program that
-// answers the SOAP calls of the VimServiceClient jobs on http://127.0.0.1:PORT/sdk from a small inventory file.
-// It is not a vSphere server and commands no machine.
+// answers the SOAP calls of the VimServiceClient example and tests on http://127.0.0.1:PORT/sdk from a small
+// inventory file. It is not a vSphere server and commands no machine.
 using System;
 using System.Threading;
 

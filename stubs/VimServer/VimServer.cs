@@ -1,6 +1,7 @@
 // Stand-in for a vSphere server (vCenter or ESXi): an HttpListener that answers the vim25 SOAP calls of the
-// VimServiceClient jobs from a small inventory file and from what it was sent. It writes its own XML and does not
-// use the library. Not a vSphere server: it commands no machine and answers only the operations below.
+// VimServiceClient example and tests from a small inventory file and from what it was sent. It writes its own
+// XML and does not use the library. Not a vSphere server: it commands no machine and answers only the
+// operations below.
 using System;
 using System.Collections.Generic;
 using System.IO;
